@@ -1,0 +1,9 @@
+namespace Obtarel.Common.ServiceModel.Dto.EGiB
+{
+    public class OsobySzczegolyResponseDto
+    {
+        public OsfizSzczegolyResponseDto Osfiz { get; set; }
+        public MalzSzczegolyResponseDto Malz { get; set; }
+        public OsprawSzczegolyResponseDto Ospraw { get; set; }
+    }
+}

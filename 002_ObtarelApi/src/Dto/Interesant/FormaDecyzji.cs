@@ -1,0 +1,8 @@
+namespace Obtarel.Common.ServiceModel.Dto.Interesant
+{
+    public enum FormaDecyzji
+    {
+        Tradycyjnie,
+        Elektronicznie
+    }
+}

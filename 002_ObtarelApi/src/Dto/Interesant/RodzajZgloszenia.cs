@@ -1,0 +1,6 @@
+namespace Obtarel.Common.ServiceModel.Dto.Interesant {
+    public enum RodzajZgloszenia {
+        ZamiarBudowy,
+        ZamiarWykonaniaRobotBudowlanych
+    }
+}

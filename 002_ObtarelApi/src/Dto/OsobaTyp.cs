@@ -1,0 +1,9 @@
+namespace Obtarel.Common.ServiceModel.Dto.EGiB
+{
+    public enum OsobaTyp
+    {
+        OsobaFizyczna = 1,
+        OsobaPrawna = 2,
+        Malzenstwo = 3
+    }
+}

@@ -1,0 +1,7 @@
+namespace Obtarel.Common.ServiceModel.Extensions
+{
+    public static class GeoJsonGeomTypeName
+    {
+        public const string Point = "Point";
+    }
+}

@@ -1,0 +1,7 @@
+namespace Obtarel.Common.ServiceModel.Dto.Interfaces
+{
+    public interface ICanBeHidden
+    {
+        bool Hidden { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Obtarel.Common.ServiceModel.Dto.Interfaces
+{
+    public interface IHasDeletionDateTime
+    {
+        DateTime? DataK { get; set; }
+    }
+}

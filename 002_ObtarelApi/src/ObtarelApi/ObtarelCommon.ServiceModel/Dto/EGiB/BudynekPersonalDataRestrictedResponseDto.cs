@@ -1,0 +1,10 @@
+using Obtarel.Common.ServiceModel.Attributes;
+
+namespace Obtarel.Common.ServiceModel.Dto.EGiB
+{
+	public class BudynekPersonalDataRestrictedResponseDto : BudynekResponseDto
+	{
+		[RequiredObtarelPermissionResponseFilter("104", "1040", "160")]
+		public string NrKw { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace Obtarel.Common.ServiceModel.Permissions.Model
+{
+    public enum ObtarelPermType
+    {
+        Module,
+        Function,
+        Resource
+    }
+}

@@ -1,0 +1,10 @@
+namespace Obtarel.Common.ServiceModel
+{
+    public class BrokerManifest
+    {
+        public BrokerManifest()
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Obtarel.Common.ServiceModel.Request
+{
+    public interface ISloRequest
+    {
+        DateTime Timestamp { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using ServiceStack;
+
+namespace Obtarel.Common.ServiceModel.Dto
+{
+    public class DictNazwaResponseDto
+    {
+        public string Nazwa { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Obtarel.Common.ServiceModel.Dto.Interfaces;
+using Lorravo.Common.ServiceModel.Dto;
+
+namespace Obtarel.Common.ServiceModel.Dto
+{
+    public class GetDictResponseDto : IDictDto
+    {
+        public int Id { get; set; }
+
+        public string Nazwa { get; set; }
+    }
+}

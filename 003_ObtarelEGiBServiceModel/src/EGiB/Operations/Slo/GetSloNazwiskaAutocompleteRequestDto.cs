@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Obtarel.EGiB.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Cache;
+using Lorravo.Common.ServiceModel.QueryFilter;
+using ServiceStack;
+
+namespace Obtarel.EGiB.ServiceModel
+{
+    [LorravoRoute("/egib/slo/nazwiska/cachedautocomplete", "POST", Presets.ObtarelPublic)]
+    public class GetSloNazwiskaAutocompleteRequestDto : IAutocompleteRequestDto,
+	    IFilteredQuery,
+	    IReturn<List<AutocompleteSloNazwiskaResponseDto>>
+	{
+		public FilteringInfoDto Filter { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+namespace Obtarel.EGiB.ServiceModel.Dtos
+{
+	public class JrBudForObrebResponseDto
+	{
+		public int Id { get; set; }
+		public long KolObreb { get; set; }
+		public string NumerGus { get; set; }
+		public string NrKw { get; set; }
+		public JrResponseDto JrZwiazana { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+namespace Obtarel.EGiB.ServiceModel.Dtos
+{
+	public class JrGrunForObrebResponseDto
+	{
+		public int Id { get; set; }
+		public long KolObreb { get; set; }
+		public string NumerGus { get; set; }
+		public string NrKw { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.EGiB.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Dto;
+using Lorravo.Common.ServiceModel.QueryFilter;
+using ServiceStack;
+
+namespace Obtarel.EGiB.ServiceModel
+{
+	[RequiredObtarelPermissionAttribute("1150")]
+	[LorravoRoute("/egib/modernizacja/dzialki/przyszle", "GET", Presets.ObtarelInternalOnly)]
+	public class GetDzialkiPrzyszleModernizacjaSimpleRequestDto : IReturn<IEnumerable<DzialkaModernizacjaSimpleResponseDto>>
+	{
+		public IEnumerable<string> Uuids { get; set; }
+		public int Stan { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Dto;
+using ServiceStack;
+
+namespace Obtarel.EGiB.ServiceModel
+{
+    [RequiredObtarelPermissionAttribute("1154")]
+	[LorravoRoute("/egib/modernizacja/dzialki/{Uuid}", "POST", Presets.ObtarelInternalOnly)]
+	public class PostRestoreDzialkaModernizacjaRequestDto : IReturnVoid, IIdentifiableUuid
+	{
+		public string Uuid { get; set; }
+	}
+}

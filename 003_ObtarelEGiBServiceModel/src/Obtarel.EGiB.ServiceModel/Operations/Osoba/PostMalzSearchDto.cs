@@ -1,0 +1,21 @@
+using Obtarel.Common.ServiceModel;
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Dto;
+using Obtarel.Common.ServiceModel.Response;
+using Obtarel.EGiB.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Dto;
+using Lorravo.Common.ServiceModel.QueryFilter;
+using ServiceStack;
+
+namespace Obtarel.EGiB.ServiceModel
+{
+	[RequiredObtarelPermissionAttribute("1040")]
+	[LorravoRoute("/egib/osoby/malz/search", "POST", Presets.ObtarelProxied)]
+	public class PostMalzSearchDto : ISortedQuery, IFilteredQuery, IHasResourceState, IReturn<ResponseContainer<MalzResponseDto>>
+    {
+		public ResourceState ResourceState { get; set; } = ResourceState.Current;
+        public FilteringInfoDto Filter { get; set; }
+        public SortingRuleDto[] Sort { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Obtarel.EGiB.ServiceModel
+{
+    using Common.ServiceModel.Attributes;
+
+    using Lorravo.Common.ServiceModel.Attributes;
+    using Lorravo.Common.ServiceModel.Dto;
+
+    using ServiceStack;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Geometria budynków w formacie WKT.
+    /// </summary>
+    [LorravoRoute("/egib/budynki/geom", "GET", Presets.Read)]
+    [RequiredObtarelPermission("1060")]
+    public class GetBudynkiGeomsDto : IReturn<List<string>>
+    {
+        /// <summary>
+        /// Lista identyfikatorów Budynków
+        /// </summary>
+        public string[] Uuids { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Obtarel.EGiB.ServiceModel
+{
+    using Common.ServiceModel.Attributes;
+    using Lorravo.Common.ServiceModel.Attributes;
+    using Lorravo.Common.ServiceModel.Dto;
+    using ServiceStack;
+    using Obtarel.Common.ServiceModel.Dto.EGiB;
+
+    /// <summary>
+    /// Klasouzytki z powierzchniami działki
+    /// </summary>
+    [LorravoRoute("/egib/dzialki/{Uuid}/klasouzytki", "GET", Presets.Read)]
+    [RequiredObtarelPermission("1050")]
+    public class GetDzialkaKlasouzytkiRequestDto :
+        IReturn<KlasouzytkiZPowierzchniaResponseDto>,
+        IIdentifiableUuid
+    {
+        /// <summary>
+        /// DzialkaUuid
+        /// </summary>
+        public string Uuid { get; set; }
+    }
+}

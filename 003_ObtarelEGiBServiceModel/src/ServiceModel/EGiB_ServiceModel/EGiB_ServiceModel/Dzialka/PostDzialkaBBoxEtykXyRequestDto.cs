@@ -1,0 +1,22 @@
+namespace Obtarel.EGiB.ServiceModel
+{
+    using Common.ServiceModel.Attributes;
+    using Common.ServiceModel.Response;
+    using Obtarel.EGiB.ServiceModel.Dtos;
+    using Lorravo.Common.ServiceModel.Attributes;
+    using Lorravo.Common.ServiceModel.Dto;
+    using ServiceStack;
+
+    /// <summary>
+    /// Dto służące do przekazania atrybutów umożliwiających zdefiniowanie layout'u mapy.
+    /// </summary>
+    [LorravoRoute("/egib/dzialki/etykieta", "POST", Presets.Create)]
+    [RequiredObtarelPermission("3212")]
+    public class PostDzialkaBBoxEtykXyRequestDto : IReturn<DzialkaBBoxEtykXyResponseDto>
+    {
+        /// <summary>
+        /// Eldzialkaid.
+        /// </summary>
+        public string DzialkaTeryt { get; set; }
+    }
+}

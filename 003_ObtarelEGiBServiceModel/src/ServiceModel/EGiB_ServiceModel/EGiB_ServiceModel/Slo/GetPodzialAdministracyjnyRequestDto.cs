@@ -1,0 +1,25 @@
+namespace Obtarel.EGiB.ServiceModel
+{
+    using Obtarel.Common.ServiceModel.Request;
+
+    using Obtarel.EGiB.ServiceModel.Dtos;
+    using Lorravo.Common.ServiceModel.Attributes;
+
+    using ServiceStack;
+
+    using System;
+    using Obtarel.Common.ServiceModel.Response;
+
+    /// <summary>
+    /// Słownik Podział administracyjny.
+    /// </summary>
+    [LorravoRoute("/slo/podzialadministr", "GET", Presets.Xmlr)]
+    public class GetPodzialAdministracyjnyRequestDto : ISloRequest, IReturn<SloResponseContainer<PodzialAdministracyjnyResponseDto>>
+    {
+        /// <summary>
+        /// Znacznik czasu. Zwrócone będą tylko dane, które zmieniły się (dodano, zmodyfikowano, usunięto)
+        /// po danej dacie.
+        /// </summary>
+        public DateTime Timestamp { get; set; }
+    }
+}

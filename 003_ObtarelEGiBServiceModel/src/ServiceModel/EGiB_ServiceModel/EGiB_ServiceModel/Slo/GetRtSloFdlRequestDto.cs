@@ -1,0 +1,24 @@
+namespace Obtarel.EGiB.ServiceModel
+{
+    using Obtarel.Common.ServiceModel.Request;
+
+    using Lorravo.Common.ServiceModel.Attributes;
+
+    using ServiceStack;
+    using System;
+    using Obtarel.Common.ServiceModel.Dto;
+    using Obtarel.Common.ServiceModel.Response;
+
+    /// <summary>
+    /// Słownik Rodzaj techniczny źródła finansowania lokalu.
+    /// </summary>
+    [LorravoRoute("/egib/slo/rtslofdl", "GET", Presets.Xmlr)]
+    public class GetRtSloFdlRequestDto : ISloRequest, IReturn<SloResponseContainer<GetDictResponseDto>>
+    {
+        /// <summary>
+        /// Znacznik czasu. Zwrócone będą tylko dane, które zmieniły się (dodano, zmodyfikowano, usunięto)
+        /// po danej dacie.
+        /// </summary>
+        public DateTime Timestamp { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Obtarel.EGiB.ServiceModel.Dtos
+{
+	public class PodzialAdministracyjnyListaResponseDto
+	{
+		public IEnumerable<WojewodztwoResponseDto> Wojewodztwa { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Dto;
+using Obtarel.Common.ServiceModel.Response;
+using Obtarel.EMUiA.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+using Presets = Lorravo.Common.ServiceModel.Attributes.Presets;
+
+namespace Obtarel.EMUiA.ServiceModel
+{
+    [RequiredObtarelPermission(new[] { "1110" })]
+    [LorravoRoute("/emuia/zawiadomienie/syskonfig/pouczenie", "GET", Presets.BrowserReadAndMtom)]
+    public class GetEmuiaSysKonfigForZawiadomienieForPouczenieRequestDto : IReturn<ResponseContainer<SysKonfigDto>>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Obtarel.File.Validator.Manager
+{
+    public class ExtensionDetectorFactory
+    {
+        public static IExtensionDetector CreateExtensionDetectorManager()
+        {
+            return new ExtensionDetector();
+        }
+    }
+}

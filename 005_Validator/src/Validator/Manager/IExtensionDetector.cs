@@ -1,0 +1,7 @@
+namespace Obtarel.File.Validator.Manager
+{
+    public interface IExtensionDetector
+    {
+        void CheckIfFileHasCorrectExtension(byte[] file, string filename);
+    }
+}

@@ -1,0 +1,18 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Results;
+using ServiceStack;
+using System.Collections.Generic;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission(Permissions.GEODETA)]
+    [LorravoRoute("/geodeta/dokumentywychodzace/download", HttpMethods.Post)]
+    public class GetGeodetaDokDownloadForDokumWychRequestDto
+        : IReturn<FileStreamResult>
+    {
+        public IEnumerable<string> FileUuids { get; set; }
+        public int? KergId { get; set; }
+        public bool Podglad { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Obtarel.Common.ServiceModel.Dto;
+using System;
+using Obtarel.Common.ServiceModel.Request;
+using Obtarel.Common.ServiceModel.Response;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [LorravoRoute("/geodeta/slo/nazwamaterialu", HttpMethods.Get, Presets.CACHE)]
+    public class GetGeodetaOperatNazwaMaterialuDictRequestDto : ISloRequest, IReturn<SloResponseContainer<GetDictResponseDto>>
+    {
+        public DateTime Timestamp { get; set; }		
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Obtarel.Common.ServiceModel.Dto;
+using Obtarel.Common.ServiceModel.Request;
+using Obtarel.Common.ServiceModel.Response;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [LorravoRoute("/geodeta/slo/pracazakonczona", HttpMethods.Get, Presets.CACHE)]
+    public class GetGeodetaPracaZakonczonaDictRequestDto : 
+        ISloRequest, IReturn<SloResponseContainer<GetDictResponseDto>>
+    {
+        public DateTime Timestamp { get; set; }	
+    }
+}

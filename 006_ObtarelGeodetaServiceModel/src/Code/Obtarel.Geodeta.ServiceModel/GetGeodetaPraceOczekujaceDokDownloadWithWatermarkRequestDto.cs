@@ -1,0 +1,17 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Results;
+using ServiceStack;
+using System.Collections.Generic;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission(Permissions.GEODETA)]
+    [LorravoRoute("/geodeta/prace/oczekujace/dok/download/watermark", HttpMethods.Post)] 
+    public class GetGeodetaPraceOczekujaceDokDownloadWithWatermarkRequestDto
+        : IReturn<FileStreamResult>
+    {
+        public IEnumerable<string> FileUuids { get; set; }
+        public bool Podglad { get; set; }
+    }
+}

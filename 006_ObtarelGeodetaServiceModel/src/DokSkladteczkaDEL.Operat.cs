@@ -1,0 +1,23 @@
+using ServiceStack;
+
+using Lorravo.Common.ServiceModel.Dto;
+using Lorravo.Common.ServiceModel.Attributes;
+
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Response;
+using Obtarel.Common.ServiceModel.Dtos;
+
+using Obtarel.Geodeta.ServiceModel.Dtos;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    #region Operat
+    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1036")]
+    [LorravoRoute("/archiwista/operat/{Id}/doksklad", "DELETE")]
+    public class DeleteArchiwistaAllDokumentySkladoweForOperatRequestDto : IReturnVoid
+    {
+        public int Id { get; set; }
+
+    }
+    #endregion Operat
+}

@@ -1,0 +1,63 @@
+namespace Obtarel.Geodeta.ServiceModel.Dtos
+{
+    /// <summary>
+    /// Dzialka powiazana z operatem
+    /// </summary>
+    public class DzialkaForOperatResponseDto
+    {
+        /// <summary>
+        /// Klucz
+        /// </summary>
+        public int Id { get; set; }
+
+        /// <summary>
+        /// Pole Idop
+        /// </summary>
+        public int Idop { get; set; }
+
+        /// <summary>
+        /// Pole DzialkaId
+        /// </summary>
+        public int DzialkaId { get; set; }
+
+        /// <summary>
+        /// Pole DzialkaUuid
+        /// </summary>
+        public string DzialkaUuid { get; set; }
+
+        /// <summary>
+        /// Obreb
+        /// </summary>
+        public string Obreb { get; set; }
+
+        /// <summary>
+        /// Arkusz
+        /// </summary>
+        public string Arkusz { get; set; }
+
+        /// <summary>
+        /// Numer dzialki
+        /// </summary>
+        public string Dzialka { get; set; }
+
+        /// <summary>
+        /// Pole StanPo
+        /// </summary>
+        public bool StanPo { get; set; }
+
+        /// <summary>
+        /// Pole Grupa
+        /// </summary>
+        public long? Grupa { get; set; }
+
+        /// <summary>
+        /// Pole Archiwalna
+        /// </summary>
+        public bool Archiwalna { get; set; }
+
+        /// <summary>
+        /// Powierzchnia
+        /// </summary>
+        public string Powierzchnia { get; set; }
+    }
+}

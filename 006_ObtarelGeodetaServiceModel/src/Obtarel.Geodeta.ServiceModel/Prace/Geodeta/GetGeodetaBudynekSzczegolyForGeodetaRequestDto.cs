@@ -1,0 +1,18 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Dto.EGiB;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Dto;
+using ServiceStack;
+using ServiceStack.Model;
+
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission("160")]
+    [LorravoRoute("/geodeta/prace/przyjete/{Id}/dzialki/budynki/{Uuid}/szczegoly")]
+    public class GetGeodetaBudynekSzczegolyForGeodetaRequestDto : IReturn<BudynekZInformacjamiGeomResponseDto>, Lorravo.Common.ServiceModel.Dto.IIdentifiableUuid
+    {
+        public int Id { get; set; }
+        public string Uuid { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Geodeta.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+using ServiceStack.Model;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission("160")]
+    [LorravoRoute("/geodeta/prace/oczekujace")]
+    public class GetGeodetaPraceOczekujaceRequestDto: IReturn<SimplePracaOczekujacaResponseDto>
+    {
+
+    }
+}

@@ -1,0 +1,15 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Geodeta.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Dto;
+using ServiceStack;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission("160")]
+    [LorravoRoute("/geodeta/prace/oczekujace/{Id}")]
+    public class GetGeodetaSzczegolyPracyOczekujacejRequestDto : IReturn<PracaOczekujacaDalUprawnionyResponseDto>,Lorravo.Common.ServiceModel.Dto.IIdentifiable
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Geodeta.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+using ServiceStack.Model;
+using System.Collections.Generic;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission("160")]
+    [LorravoRoute("/geodeta/prace/przyjete/{Id}/zgloszeniauzupelniajace")]
+    public class GetGeodetaZgloszeniaUzupelniajaceForKergIdRequestDto: IReturn<List<ZgloszenieUzupelniajaceForKergResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Geodeta.ServiceModel.Dtos;
+using ServiceStack;
+using Lorravo.Common.ServiceModel.Attributes;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission("160")]
+    [LorravoRoute("/geodeta/prace/przyjete/{Id}/dodajuzupelniajace", "POST")]
+    public class PostGeodetaZgloszenieUzupelniajaceRequestDto : NewZgloszenieUzupelniajaceRequestDto, IReturn
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Geodeta.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Dto;
+using ServiceStack;
+using System.Collections.Generic;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission("160")]
+    [LorravoRoute("/geodeta/prace/przyjete/{Id}/wiadomosci", "GET")]
+    public class GetGeodetaMessagesListForKergRequestDto : 
+        IReturn<IList<KergKomunikatorResponseDto>>,
+        IIdentifiable
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Response;
+using Obtarel.Geodeta.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Dto;
+using ServiceStack;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission("160")]
+    [LorravoRoute("/geodeta/prace/przyjete/{Id}/dodajwiadomosc", "POST")]
+    public class PostGeodetaMessageForKergRequestDto :
+        NewMessageRequestDto
+    {
+    }
+}

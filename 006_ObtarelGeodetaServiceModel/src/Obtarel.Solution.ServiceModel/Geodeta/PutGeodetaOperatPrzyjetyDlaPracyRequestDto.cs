@@ -1,0 +1,14 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Geodeta.ServiceModel.Dtos;
+using ServiceStack;
+using Lorravo.Common.ServiceModel.Attributes;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    [RequiredObtarelPermission("160")]
+    [LorravoRoute("/geodeta/prace/przyjete/operat/przyjete/aktualizuj", "PUT")]
+    public class PutGeodetaOperatPrzyjetyDlaPracyRequestDto : 
+        NewOperatDlaPracyRequestDto
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Geodeta.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.Geodeta.ServiceModel
+{
+    /// <summary>
+    /// Pobieranie dokumentu przez geodete
+    /// </summary>
+    [LorravoRoute("/geodeta/wniosek/aktualizacjabazy/podglad", "POST", Presets.CSV_CRUD)]
+    [RequiredObtarelPermission("160")]
+    public class PostGeodetaWniosekZdalnaAktualizacjaBazPodgladRequestDto : WniosekZdalnaAktualizacjaBazRequestDto, IReturn<HttpResult>
+    {
+    }
+}

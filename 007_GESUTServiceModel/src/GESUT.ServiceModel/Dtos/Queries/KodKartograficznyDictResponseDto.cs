@@ -1,0 +1,9 @@
+namespace Obtarel.GESUT.ServiceModel.Dtos
+{
+  public class KodKartograficznyDictResponseDto
+  {
+    public string Nazwa { get; set; }
+
+    public string KodKartograficzny { get; set; }
+  }
+}

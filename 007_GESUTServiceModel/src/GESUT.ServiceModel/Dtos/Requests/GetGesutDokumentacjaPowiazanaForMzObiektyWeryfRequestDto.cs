@@ -1,0 +1,16 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Dto.EOD;
+using Obtarel.Common.ServiceModel.Response;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel.Dto;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/gesut/mzObiektyWeryf/{Id}/dokumentacja", "GET", Presets.Default | Presets.Authenticated)]
+  [RequiredObtarelPermission("2930")]
+  public class GetGesutDokumentacjaPowiazanaForMzObiektyWeryfRequestDto : IIdentifiable, IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>
+  {
+    public int Id { get; set; }
+  }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.GESUT.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/gesut/mzObiekty/{ObiektId}/atrybuty/danedoedycji", "GET", Presets.Default | Presets.Authenticated)]
+  [RequiredObtarelPermission("2930")]
+  public class GetGesutObiektAtrybutyDaneDoEdycjiRequestDto : IReturn<List<MzObiektyAtrybutyDaneDoEdycjiResponseDto>>
+  {
+    public long ObiektId { get; set; }
+  }
+}

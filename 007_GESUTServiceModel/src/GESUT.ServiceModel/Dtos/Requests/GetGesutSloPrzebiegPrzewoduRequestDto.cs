@@ -1,0 +1,15 @@
+using System;
+using Obtarel.Common.ServiceModel.Dto;
+using Obtarel.Common.ServiceModel.Request;
+using Obtarel.Common.ServiceModel.Response;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/gesut/slo/przebiegprzewodu", "GET", Presets.Default)]
+  public class GetGesutSloPrzebiegPrzewoduRequestDto : ISloRequest, IReturn<SloResponseContainer<GetDictResponseDto>>
+  {
+    public DateTime Timestamp { get; set; }
+  }
+}

@@ -1,0 +1,15 @@
+using System;
+using Obtarel.Common.ServiceModel.Request;
+using Obtarel.Common.ServiceModel.Response;
+using Obtarel.GESUT.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/gesut/slo/wladajacy", "GET", Presets.Default)]
+  public class GetGesutWladajacyRequestDto : ISloRequest, IReturn<SloResponseContainer<GesutOsobyResponseDto>>
+  {
+    public DateTime Timestamp { get; set; }
+  }
+}

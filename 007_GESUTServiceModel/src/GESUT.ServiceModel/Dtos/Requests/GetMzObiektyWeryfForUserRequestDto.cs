@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.GESUT.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/branzysta/mzObiektyWeryf", "GET", Presets.Default | Presets.Authenticated)]
+  [RequiredObtarelPermission("2930")]
+  public class GetMzObiektyWeryfForUserRequestDto : IReturn<List<MzObiektyWeryfSzczegolyResponseDto>>
+  {
+  }
+}

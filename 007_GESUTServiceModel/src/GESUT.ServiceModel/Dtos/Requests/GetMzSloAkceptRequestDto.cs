@@ -1,0 +1,15 @@
+using System;
+using Obtarel.Common.ServiceModel.Dto;
+using Obtarel.Common.ServiceModel.Request;
+using Obtarel.Common.ServiceModel.Response;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/branzysta/slo/mzSloAkcept", "GET", Presets.Default)]
+  public class GetMzSloAkceptRequestDto : ISloRequest, IReturn<SloResponseContainer<GetDictResponseDto>>
+  {
+    public DateTime Timestamp { get; set; }
+  }
+}

@@ -1,0 +1,13 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.GESUT.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/branzysta/mzObiektyWeryf", "POST", Presets.Default | Presets.Authenticated)]
+  [RequiredObtarelPermission("2930")]
+  public class PostGesutDodajNieprawidlowoscMzObiektyWeryfRequestDto : NewMzObiektyWeryfRequestDto, IReturn<int>
+  {
+  }
+}

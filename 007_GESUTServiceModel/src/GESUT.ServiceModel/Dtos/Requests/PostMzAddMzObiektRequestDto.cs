@@ -1,0 +1,14 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.GESUT.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/mz/mzObiekty/dodaj", "POST", Presets.Default | Presets.Authenticated)]
+  [RequiredObtarelPermission("2149")]
+  [RequiredObtarelPermission("2901")]
+  public class PostMzAddMzObiektRequestDto : NewMzObiektyRequestDto, IReturn<long>
+  {
+  }
+}

@@ -1,0 +1,16 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.GESUT.ServiceModel.Dtos;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.GESUT.ServiceModel
+{
+  [LorravoRoute("/mz/mzObiekty/{Id}/blokada/{BlokadaId}/blokuj", "POST", Presets.Default | Presets.Authenticated)]
+  [RequiredObtarelPermission("2149")]
+  [RequiredObtarelPermission("2901")]
+  public class PostMzBlokujMzObiektRequestDto : IReturn<MzObiektyForIntermapaResponseDto>
+  {
+    public long Id { get; set; }
+    public int BlokadaId { get; set; }
+  }
+}

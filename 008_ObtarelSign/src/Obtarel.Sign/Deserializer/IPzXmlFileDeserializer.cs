@@ -1,0 +1,9 @@
+using Obtarel.Sign.Dto;
+
+namespace Obtarel.Sign.Deserializer
+{
+    public interface IPzXmlFileDeserializer
+    {
+        Dokument TryDeserialize(byte[] file);
+    }
+}

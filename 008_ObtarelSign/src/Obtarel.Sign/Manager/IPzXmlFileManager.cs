@@ -1,0 +1,7 @@
+namespace Obtarel.Sign.Manager
+{
+    public interface IPzXmlFileManager
+    {
+        string VerifyFile(byte[] fileWithAttachment);
+    }
+}

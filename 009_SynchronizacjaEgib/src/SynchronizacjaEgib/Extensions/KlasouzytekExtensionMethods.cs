@@ -1,0 +1,26 @@
+using Obtarel.EGiB.ServiceModel.Dtos;
+using Obtarel.SynchronizacjaEgib.Dto;
+
+namespace Obtarel.SynchronizacjaEgib.Extensions
+{
+    public static class KlasouzytekExtensionMethods
+    {
+        public static string ToKlasouzytekJoinParameter(
+            this KlasouzytekGrafAreaOpisAreaDto klasouzytekGrafAreaOpisAreaDto
+        )
+        {
+            string format = @"{0},{1}";
+
+            return string.Format(format, klasouzytekGrafAreaOpisAreaDto.UzytekId, klasouzytekGrafAreaOpisAreaDto.KlasaId ?? 0);
+        }
+
+        public static string ToKlasouzytekJoinParameter(
+            this KlasouzytekRozliczenieResponseDto klasouzytekGrafAreaOpisAreaDto
+        )
+        {
+            string format = @"{0},{1}";
+
+            return string.Format(format, klasouzytekGrafAreaOpisAreaDto.UzytekId, klasouzytekGrafAreaOpisAreaDto.KlasaId ?? 0);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Obtarel.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+using Lorravo.Common.ServiceModel.Results;
+
+namespace Obtarel.System.ServiceModel
+{
+    /// <summary>     
+    /// Odznaczenie (usunięcie) przypisu faktury    
+    /// </summary>     
+    [LorravoRoute("/system/oplata/odznaczprzypis", "POST", Presets.ALLSERVICES)]
+    [RequiredObtarelPermission("2809")]
+    public class PostOplataOdznaczPrzypisRequestDto : IReturn<string>
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Obtarel.System.ServiceModel
+{
+    public class GetResetPasswordPrepareResponseDto
+    {
+        public bool IsValid { get; set; }
+    }
+}

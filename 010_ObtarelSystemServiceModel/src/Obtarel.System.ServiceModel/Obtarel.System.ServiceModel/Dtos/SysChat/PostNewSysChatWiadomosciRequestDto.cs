@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using Obtarel.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel;
+using Lorravo.Common.ServiceModel.Attributes;
+using ServiceStack;
+
+namespace Obtarel.System.ServiceModel
+{
+    /// <summary>
+    /// Wysyłka wiadomości        
+    /// </summary>
+    [RequiredObtarelPermission("196")]
+    [LorravoRouteAttribute("/system/chat/wiadomosci/new", "POST", Presets.ALLSERVICES)]
+    public class PostNewSysChatWiadomosciRequestDto : IReturnVoid
+    {
+        public int KategoriaId { get; set; }
+        public int? SprawaId { get; set; }
+        public string Tresc { get; set; }
+        public IEnumerable<int> AdresatIds { get; set; }
+    }
+}

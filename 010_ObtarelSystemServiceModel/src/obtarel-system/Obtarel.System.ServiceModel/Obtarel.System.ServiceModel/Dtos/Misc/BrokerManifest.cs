@@ -1,0 +1,6 @@
+namespace Obtarel.System.ServiceModel
+{
+    public class BrokerManifest
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Obtarel.Common.ServiceModel.Dto.EOD;
+using Lorravo.Common.ServiceModel.Attributes;
+using Lorravo.Common.ServiceModel;
+using ServiceStack;
+
+namespace Obtarel.System.ServiceModel
+{
+    /// <summary>
+    /// Rozpoczęcie transakcji płatności w systemie Paybynet
+    /// </summary>
+    [LorravoRoute("/payments/paybynet/execute/transaction", "GET", Presets.PZ)]
+    public class GetPayByNetExecuteTransactionRequestDto : IReturn<HttpResult>
+    {
+        public int[] FaktIds { get; set; }
+        public string ReturnUrl { get; set; }
+        public int? UserId { get; set; }
+    }
+}

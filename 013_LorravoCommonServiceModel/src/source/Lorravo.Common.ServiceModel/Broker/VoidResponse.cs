@@ -1,0 +1,6 @@
+namespace Lorravo.Common.ServiceModel.Broker
+{
+	public sealed class VoidResponse
+	{
+	}
+}

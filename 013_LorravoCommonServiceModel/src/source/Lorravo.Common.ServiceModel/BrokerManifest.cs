@@ -1,0 +1,7 @@
+namespace Lorravo.Common.ServiceModel
+{
+	public class BrokerManifest
+	{
+		
+	}
+}

@@ -1,0 +1,10 @@
+namespace Lorravo.Common.ServiceModel.Cache.Exceptions
+{
+	public class AutocompleteGraphCacheInvalidFilterException : LorravoCacheException
+	{
+		public AutocompleteGraphCacheInvalidFilterException(string message) : base(
+			$"Przesłano niepoprawny filtr. {message}")
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace Lorravo.Common.ServiceModel.Dto
+{
+	public enum AppLaguage
+	{
+		Pl, 
+		En
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Lorravo.Common.ServiceModel.Dto
+{
+	public interface IHasResourceState
+	{
+		ResourceState ResourceState { get; set; }
+	}
+
+	[Flags]
+	public enum ResourceState
+	{
+		Active = 1,
+		Archival = 2
+	}
+}

@@ -1,0 +1,7 @@
+namespace Lorravo.Common.ServiceModel.Dto
+{
+	public interface IIdentifiableUuid
+	{
+		string Uuid { get; set; }
+	}
+}

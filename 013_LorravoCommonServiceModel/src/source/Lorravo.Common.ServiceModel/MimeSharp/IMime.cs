@@ -1,0 +1,7 @@
+namespace Lorravo.Common.ServiceModel.MimeSharp
+{
+	public interface IMime
+	{
+		string Lookup(string filePath);
+	}
+}

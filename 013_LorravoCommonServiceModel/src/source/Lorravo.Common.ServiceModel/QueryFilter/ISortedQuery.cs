@@ -1,0 +1,7 @@
+namespace Lorravo.Common.ServiceModel.QueryFilter
+{
+	public interface ISortedQuery
+	{
+		SortingRuleDto[] Sort { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Lorravo.Common.ServiceModel.QueryFilter
+{
+	public enum SortingDirection
+	{
+		Asc, Desc
+	}
+}
