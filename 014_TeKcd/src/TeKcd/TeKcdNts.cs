@@ -66,7 +66,7 @@ namespace TeKcd
             }
         }
 
-        private static IntPtr WktToVecDPoint2d([MarshalAs(UnmanagedType.LPStr)] string wkt)
+        public static IntPtr WktToVecDPoint2d([MarshalAs(UnmanagedType.LPStr)] string wkt)
         {
             _lastError = null;
 
