@@ -129,6 +129,14 @@ namespace ServiceStack.Data
     }
 }
 
-namespace ServiceStack.Model { }
+// The files import these two namespaces without using their members; a namespace exists for a
+// referencing assembly only through a type in it.
+namespace ServiceStack.Model
+{
+    public interface IHasId<T> { }
+}
 
-namespace ServiceStack.Logging { }
+namespace ServiceStack.Logging
+{
+    public interface ILog { }
+}

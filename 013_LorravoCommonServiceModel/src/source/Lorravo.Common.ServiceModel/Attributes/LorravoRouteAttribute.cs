@@ -8,15 +8,23 @@ namespace Lorravo.Common.ServiceModel.Attributes
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public class LorravoRouteAttribute : RouteAttribute
 	{
-		public LorravoRouteAttribute(string path, Presets preset) : base(path)
+		public LorravoRouteAttribute(string path) : this(path, Presets.Default)
 		{
-			Preset = preset;
+		}
+
+		public LorravoRouteAttribute(string path, string verbs) : this(path, verbs, Presets.Default)
+		{
+		}
+
+		public LorravoRouteAttribute(string path, Presets presets) : base(path)
+		{
+			Preset = presets;
 			ApplyPreset();
 		}
 
-		public LorravoRouteAttribute(string path, string verbs, Presets preset) : base(path, verbs)
+		public LorravoRouteAttribute(string path, string verbs, Presets presets) : base(path, verbs)
 		{
-			Preset = preset;
+			Preset = presets;
 			ApplyPreset();
 		}
 
@@ -37,6 +45,12 @@ namespace Lorravo.Common.ServiceModel.Attributes
 					break;
 				}
 				case Presets.IntraObtarel:
+				case Presets.Api: case Presets.Xmlr: case Presets.ObtarelInternalOnly: case Presets.ObtarelProxied:
+				case Presets.Read: case Presets.File: case Presets.Create: case Presets.NoCache:
+				case Presets.RestrictedMethodApi: case Presets.UnrestrictedMethodApi: case Presets.Cached:
+				case Presets.BrowserReadAndMtom: case Presets.GeodetaLogged: case Presets.CACHE: case Presets.CSV_CRUD:
+				case Presets.Default: case Presets.Authenticated: case Presets.Default | Presets.Authenticated:
+				case Presets.InternalAuthenticated: case Presets.Internal:
 				{
 					this.IsPublic = false;
 					this.IsBrokerable = false;
@@ -44,6 +58,9 @@ namespace Lorravo.Common.ServiceModel.Attributes
 					break;
 				}
 				case Presets.WebObtarel:
+				case Presets.Web: case Presets.WebAuthenticated: case Presets.PUBLIC: case Presets.AllPublic:
+				case Presets.ObtarelPublic: case Presets.ObtarelInternalPublic: case Presets.Anonymous: case Presets.PZ:
+				case Presets.ALLSERVICES:
 				{
 					this.IsPublic = true;
 					this.IsBrokerable = false;

@@ -11,6 +11,10 @@ namespace Lorravo.Common.ServiceModel.Dto
 	public enum ResourceState
 	{
 		Active = 1,
-		Archival = 2
+		Archival = 2,
+		All = Active | Archival,
+		Current = Active,
+		Visible = Active,
+		Zwyklej = Active
 	}
 }

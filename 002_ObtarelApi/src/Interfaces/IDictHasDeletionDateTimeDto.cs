@@ -1,0 +1,6 @@
+namespace Obtarel.Common.ServiceModel.Dto.Interfaces
+{
+    public interface IDictHasDeletionDateTimeDto : IDictDto, IHasDeletionDateTime
+    {
+    }
+}

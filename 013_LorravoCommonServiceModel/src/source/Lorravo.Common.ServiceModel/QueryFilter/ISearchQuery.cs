@@ -1,0 +1,6 @@
+namespace Lorravo.Common.ServiceModel.QueryFilter
+{
+	public interface ISearchQuery : IPagedQuery, IFilteredQuery, ISortedQuery
+	{
+	}
+}
