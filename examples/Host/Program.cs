@@ -16,6 +16,7 @@ namespace Host
         private static readonly Func<string, string[], IntPtr, bool>[] Groups =
         {
             KcdCommands.Run,
+            SignCommands.Run,
         };
 
         [STAThread]

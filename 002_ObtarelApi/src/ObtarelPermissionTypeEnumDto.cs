@@ -1,6 +1,6 @@
 using Obtarel.Common.ServiceModel.Permissions;
 
-namespace Obtarel.Common.ServiceModel.Attributes
+namespace Obtarel.Common.ServiceModel
 {
     public static class ObtarelPermissionTypeEnumDto
     {
