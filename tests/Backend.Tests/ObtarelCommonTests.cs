@@ -17,14 +17,12 @@ namespace Backend.Tests
     public class ObtarelCommonTests
     {
         [Fact]
-        public void Perms_FindsPermsInModuleTree_ListsAllIds()
+        public void Perms_FindById_ListsAllIds()
         {
             var perms = new Perms();
-
-            Assert.Equal("wglądu do spraw w referacie", perms.TryFindPermById(Perms.Architektura_RejestrSpraw_WgladReferat_Id).DenyCause);
+            Assert.Same(Perms.Architektura_RejestrSpraw_WgladReferat, perms.TryFindPermById("3096")); // in a sub-module
             Assert.Same(Perms.Administracja_Wglad, perms.TryFindPermById("1001"));
             Assert.Null(perms.TryFindPermById("999999"));
-
             var declared = typeof(Perms).GetFields().Select(f => (f.GetValue(null) as ObtarelPermDto)?.Id).OfType<int>();
             Assert.Equal(declared.Distinct().OrderBy(i => i), perms.PermsIds.OrderBy(i => i));
         }
@@ -36,7 +34,6 @@ namespace Backend.Tests
                 new int?[] { 0, 1, 2, null }.Select(v => v.ToUzbrojenieEnum()));
             foreach (int? v in new[] { 3, -1 })
                 Assert.Throws<ServiceStack.Data.DataException>(() => v.ToUzbrojenieEnum());
-
             Assert.Equal("operat.XAdES", FormatPlikuExtensions.CreateFullFileName("operat", FormatPliku.Xades));
             Assert.Throws<ArgumentOutOfRangeException>(() => FormatPlikuExtensions.CreateFullFileName("operat", (FormatPliku)7));
         }
@@ -51,16 +48,14 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void ResponseContainers_CountsAndSloUpdate()
+        public void ResponseContainers()
         {
             var fromList = ResponseContainer<string>.FromList(new[] { "a", "b" });
             Assert.Equal((true, 2, 2, (int?)null), (fromList.IsThatAll, fromList.Count, fromList.TotalCount, fromList.MaxCountLimit));
             Assert.Empty(ResponseContainer<string>.FromList(null).Response);
-
             var fromQuery = ResponseContainer<string>.FromQueryFilterResult(new QueryResult(), ints => ints.Select(i => "#" + i));
             Assert.Equal(new[] { "#1", "#2", "#3" }, fromQuery.Response);
             Assert.Equal((false, 3, 40, 3), (fromQuery.IsThatAll, fromQuery.Count, fromQuery.TotalCount, fromQuery.MaxCountLimit));
-
             var updated = SloResponseContainer<string>.Create(() => true, () => new[] { "x" });
             Assert.Equal((true, 1, "x"), (updated.UpdateNeeded, updated.Count, updated.Response.Single()));
             var current = SloResponseContainer<string>.Create(() => false, () => throw new InvalidOperationException());
@@ -76,7 +71,6 @@ namespace Backend.Tests
                 host.Register<IPerms>(new Perms());
                 host.Sessions["bez"] = new AuthUserSession { IsAuthenticated = true, Permissions = { "1001" } };
                 host.Sessions["ma"] = new AuthUserSession { IsAuthenticated = true, Permissions = { Perms.GESUT_Wglad_Id } };
-
                 BasicResponse res = null;
                 bool Passes(string session, string secret = null)
                 {
