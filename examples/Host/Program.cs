@@ -17,6 +17,8 @@ namespace Host
         {
             KcdCommands.Run,
             SignCommands.Run,
+            InterMapCommands.Run,
+            SyncCommands.Run,
         };
 
         [STAThread]

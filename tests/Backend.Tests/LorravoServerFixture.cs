@@ -1,8 +1,11 @@
 using System;
+using System.Configuration;
 using System.IO;
+using System.Reflection;
 using System.Net;
 using System.Net.Sockets;
 using LorravoServer;
+using Obtarel.InterMap.Managers;
 
 namespace Backend.Tests
 {
@@ -34,6 +37,25 @@ namespace Backend.Tests
         // Data/NAME in the test output.
         public static string DataFile(string name) =>
             Path.Combine(Path.GetDirectoryName(new Uri(typeof(LorravoServerFixture).Assembly.CodeBase).LocalPath), "Data", name);
+
+        // Points the InterMap client library at this server through the ServerUrl appSetting of this
+        // assembly's configuration file, logged out (its session is static).
+        public void UseForInterMap()
+        {
+            var config = ConfigurationManager.OpenMappedExeConfiguration(
+                new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
+            config.AppSettings.Settings.Remove("ServerUrl");
+            config.AppSettings.Settings.Add("ServerUrl", Url);
+            config.Save();
+            ConfigurationManager.RefreshSection("appSettings");
+            // Mono's RefreshSection does nothing: drop its cached configuration so that the file is read again.
+            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
+            ApplicationManager.Initialize();
+
+            if (SessionManager.IsSessionInitialized())
+                try { SessionManager.Wyloguj(); } catch (Exception) { } // a session of another class's server
+        }
 
         public void Dispose() => host.Dispose();
     }

@@ -80,7 +80,7 @@ namespace Obtarel.InterMap.Init
             }
         }
 
-        private static IntPtr GetMzObiektIdsByBlokadaId(int blokadaId)
+        public static IntPtr GetMzObiektIdsByBlokadaId(int blokadaId)
         {
             _lastError = null;
             try

@@ -1,0 +1,7 @@
+namespace Obtarel.InterMap.Dto
+{
+    public class DanePowiatuDto
+    {
+        public string NrGus { get; set; }
+    }
+}
