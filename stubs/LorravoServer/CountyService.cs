@@ -5,8 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
-using Lorravo.Common.ServiceModel.QueryFilter;
 using NetTopologySuite.Geometries;
 using Obtarel.BDSOG.ServiceModel;
 using Obtarel.Common.ServiceModel.Auth;
@@ -54,13 +52,12 @@ namespace LorravoServer
             On<GetGeodetaWykazZmianDzialekRequestDto>((r, c) =>
                 (data.Prace.FirstOrDefault(p => p.Id == r.Id && p.Login == c.Session.UserAuthName)
                  ?? throw new ServiceError(404, "NotFound", $"Nie znaleziono pracy geodezyjnej {r.Id}.")).WykazZmianDzialek);
-            On<PostGeodetaPraceGeodezyjneSearchRequestDto>((r, c) => Query(data.Prace.Where(p => p.Login == c.Session.UserAuthName)
-                    .Select(p => new SimplePracaPrzyjetaResponseDto().PopulateWith(p)), r.Filter, r.Sort)
-                .Skip(r.Skip ?? 0).Take(r.Take ?? int.MaxValue).ToList());
+            On<PostGeodetaPraceGeodezyjneSearchRequestDto>((r, c) => data.Prace.Where(p => p.Login == c.Session.UserAuthName)
+                .Select(p => new SimplePracaPrzyjetaResponseDto().PopulateWith(p)).Skip(r.Skip ?? 0).Take(r.Take ?? int.MaxValue).ToList());
             On<GetEgibDzialkiRozliczenieRequestDto>((r, c) => Rozliczenie(r.ObrebId));
-            On<PostDzialkiModernizacjaSimpleRequestDto>((r, c) => Search(Dzialki(), r.Filter, r.Sort, r.Skip, r.Take));
+            On<PostDzialkiModernizacjaSimpleRequestDto>((r, c) => Search(Dzialki(), r.Skip, r.Take));
             On<GetLokalePrzyszleModernizacjaSimpleRequestDto>((r, c) => Lokale(r.Uuids?.ToList(), r.Stan));
-            On<PostBdsogSearchPunktyOsnowyRequestDto>((r, c) => Search(data.PunktyOsnowy, r.Filter, r.Sort, r.Skip, r.Take));
+            On<PostBdsogSearchPunktyOsnowyRequestDto>((r, c) => Search(data.PunktyOsnowy, r.Skip, r.Take));
             On<GetMzInterMapObiektRequestDto>((r, c) => MzObiekt(r.Id));
             On<PostMzBlokujMzObiektRequestDto>((r, c) => Blokuj(r.Id, r.BlokadaId));
             On<GetMzObiektBlokadaInfoRequestDto>((r, c) => BlokadaInfo(r.Id));
@@ -184,66 +181,11 @@ namespace LorravoServer
 
         private static string Ha(decimal powierzchnia) => powierzchnia.ToString("0.0000", Pl) + " ha";
 
-        private static ResponseContainer<T> Search<T>(IEnumerable<T> rows, FilteringInfoDto filter, SortingRuleDto[] sort, int? skip, int? take)
+        private static ResponseContainer<T> Search<T>(IEnumerable<T> rows, int? skip, int? take)
         {
-            var all = Query(rows, filter, sort).ToList();
+            var all = rows.ToList();
             var page = all.Skip(skip ?? 0).Take(take ?? int.MaxValue).ToList();
             return new ResponseContainer<T>(page, (skip ?? 0) + page.Count >= all.Count, page.Count, all.Count, null);
-        }
-
-        // The rows that pass the filter's rules (joined by its Logic, "and" unless "or"), in the sort's order.
-        private static IEnumerable<T> Query<T>(IEnumerable<T> rows, FilteringInfoDto filter, SortingRuleDto[] sort)
-        {
-            var rules = (filter?.Filters ?? new FilteringRuleDto[0]).Select(rule =>
-            {
-                var property = Property<T>(rule.Field);
-                var comparison = rule.IgnoreCase == false ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
-                return (Func<T, bool>)(row => Matches(property.GetValue(row), rule, comparison));
-            }).ToList();
-            var or = string.Equals(filter?.Logic, "or", StringComparison.OrdinalIgnoreCase);
-            var result = rows.Where(row => rules.Count == 0 || (or ? rules.Any(r => r(row)) : rules.All(r => r(row))));
-
-            IOrderedEnumerable<T> ordered = null;
-            foreach (var rule in sort ?? new SortingRuleDto[0])
-            {
-                var property = Property<T>(rule.Field);
-                var descending = string.Equals(rule.Dir, "desc", StringComparison.OrdinalIgnoreCase);
-                Func<T, object> key = row => property.GetValue(row);
-                ordered = ordered == null
-                    ? (descending ? result.OrderByDescending(key) : result.OrderBy(key))
-                    : (descending ? ordered.ThenByDescending(key) : ordered.ThenBy(key));
-            }
-            return ordered ?? result;
-        }
-
-        private static PropertyInfo Property<T>(string field) =>
-            typeof(T).GetProperties().FirstOrDefault(p => string.Equals(p.Name, field, StringComparison.OrdinalIgnoreCase))
-            ?? throw new ServiceError(400, "FilteringFieldNotSupported", $"Nieznane pole: {field}.");
-
-        private static bool Matches(object value, FilteringRuleDto rule, StringComparison comparison)
-        {
-            var text = Convert.ToString(value, CultureInfo.InvariantCulture) ?? "";
-            var wanted = rule.Value ?? "";
-            var order = double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out var a)
-                && double.TryParse(wanted, NumberStyles.Float, CultureInfo.InvariantCulture, out var b)
-                ? a.CompareTo(b)
-                : string.Compare(text, wanted, comparison);
-            switch (rule.Operator)
-            {
-                case FilteringOperators.Equals: return order == 0;
-                case FilteringOperators.NotEquals: return order != 0;
-                case FilteringOperators.GreaterThan: return order > 0;
-                case FilteringOperators.GreaterThanOrEquals: return order >= 0;
-                case FilteringOperators.LessThan: return order < 0;
-                case FilteringOperators.LessThanOrEquals: return order <= 0;
-                case FilteringOperators.StartsWith: return text.StartsWith(wanted, comparison);
-                case FilteringOperators.EndsWith: return text.EndsWith(wanted, comparison);
-                case FilteringOperators.Contains: return text.IndexOf(wanted, comparison) >= 0;
-                case FilteringOperators.NotContains: return text.IndexOf(wanted, comparison) < 0;
-                case FilteringOperators.InList: return wanted.Split(',').Any(v => string.Equals(v.Trim(), text, comparison));
-                case FilteringOperators.NotInList: return !wanted.Split(',').Any(v => string.Equals(v.Trim(), text, comparison));
-                default: throw new ServiceError(400, "FilteringOperatorNotSupported", $"Nieobsługiwany operator: {rule.Operator}.");
-            }
         }
     }
 }
