@@ -46,7 +46,9 @@ namespace Host
                         exitCode = 1;
                     }
                 }
-                window.Close();
+                // Windows that a command opened stay until the user closes them; then the host ends.
+                var wait = new System.Windows.Forms.Timer { Interval = 200, Enabled = true };
+                wait.Tick += (t, a) => { if (Application.OpenForms.Count <= 1) window.Close(); };
             };
             Application.Run(window);
             return exitCode;

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Obtarel.SynchronizacjaEgib.Dto;
@@ -50,13 +51,20 @@ namespace Obtarel.SynchronizacjaEgib.Forms
 
         private void Porownaj()
         {
-            var wynik = _manager.PobierzOpisowkeIPorownajZGrafika(new RaportPresentationParametersDto
+            try
             {
-                ObrebId = (int)_obrebId.Value,
-                OdchylkaPowierzchniProcenty = _odchylka.Value
-            });
+                var wynik = _manager.PobierzOpisowkeIPorownajZGrafika(new RaportPresentationParametersDto
+                {
+                    ObrebId = (int)_obrebId.Value,
+                    OdchylkaPowierzchniProcenty = _odchylka.Value
+                });
 
-            _raport.Text = new RaportTekstowyManager(wynik).Raport();
+                _raport.Text = new RaportTekstowyManager(wynik).Raport();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
