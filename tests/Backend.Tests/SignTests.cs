@@ -30,6 +30,8 @@ namespace Backend.Tests
                 manager.VerifyFile(PodpisanyPlik("%PDF-1.4\n%EOF\n", "wniosek.png")));
             Assert.Null(manager.VerifyFile(Encoding.UTF8.GetBytes("<?xml version=\"1.0\"?><Inny><Zalacznik/></Inny>")));
             Assert.Null(manager.VerifyFile(Encoding.UTF8.GetBytes("%PDF-1.4\n")));
+            Assert.NotEmpty(manager.VerifyFile(Encoding.UTF8.GetBytes( // a signed document without its attachment
+                "<Dokument xmlns=\"http://epuap.gov.pl/fe-model-web/wzor_lokalny/EPUAP-----/podpisanyPlik/\"><TrescDokumentu/></Dokument>")));
         }
     }
 }

@@ -29,11 +29,7 @@ namespace Obtarel.Sign.Exports
                     MessageBoxResult decision = MessageBox.Show("Próbujesz zapisać plik XML, w którym zagnieżdżony jest plik i jego podpis zaufany. Czy wyekstrahować i zapisać na dysk sam zagnieżdzony wewnątrz plik?",
                         "Odczyt załącznika", MessageBoxButton.YesNo, MessageBoxImage.Asterisk);
 
-                    if (decision == MessageBoxResult.Yes) 
-                    {
-                        System.IO.File.Delete(xmlPath);
-                    }
-                    else
+                    if (decision != MessageBoxResult.Yes) 
                     {
                         return xmlPath;
                     }
@@ -46,7 +42,7 @@ namespace Obtarel.Sign.Exports
 
                 System.IO.File.WriteAllBytes(fileSavePath, Convert.FromBase64String(attachment.DaneZalacznika));
 
-                if(viewAttachmentMode)
+                if(!string.Equals(fileSavePath, xmlPath, StringComparison.OrdinalIgnoreCase))
                 {
                     System.IO.File.Delete(xmlPath);
                 }

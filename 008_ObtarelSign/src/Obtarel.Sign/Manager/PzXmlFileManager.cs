@@ -26,10 +26,9 @@ namespace Obtarel.Sign.Manager
                 return null;
             }
 
-            Zalacznik zalacznik = dokument.TrescDokumentu.Zalaczniki.Zalacznik;
-
             try
             {
+                Zalacznik zalacznik = dokument.TrescDokumentu.Zalaczniki.Zalacznik;
                 byte[] fileContent = Convert.FromBase64String(zalacznik.DaneZalacznika);
                 string fileName = Encoding.UTF8.GetString(Convert.FromBase64String(zalacznik.NazwaPliku));
 
