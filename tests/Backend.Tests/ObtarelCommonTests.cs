@@ -22,6 +22,7 @@ namespace Backend.Tests
             var perms = new Perms();
             Assert.Same(Perms.Architektura_RejestrSpraw_WgladReferat, perms.TryFindPermById("3096")); // in a sub-module
             Assert.Same(Perms.Administracja_Wglad, perms.TryFindPermById("1001"));
+            Assert.Same(Perms.EGiB_KartotekaBudynkow_Geometria, perms.TryFindPermById(Perms.EGiB_KartotekaBudynkow_Geometria_Id));
             Assert.Null(perms.TryFindPermById("999999"));
             var declared = typeof(Perms).GetFields().Select(f => (f.GetValue(null) as ObtarelPermDto)?.Id).OfType<int>();
             Assert.Equal(declared.Distinct().OrderBy(i => i), perms.PermsIds.OrderBy(i => i));

@@ -288,10 +288,10 @@ namespace Obtarel.Common.ServiceModel.Permissions
 			Text = "Uprawnienie do generowania raportów",
 			DenyCause = "generowania raportów",
 		};
-		public const string EGiB_KartotekaBudynkow_Geometria_Id = "1052";
+		public const string EGiB_KartotekaBudynkow_Geometria_Id = "1062";
 		public static readonly ObtarelPermDto EGiB_KartotekaBudynkow_Geometria = new ObtarelPermDto
 		{
-			Id = 1052,
+			Id = 1062,
 			Name = "Geometria",
 			Type = ObtarelPermType.Function,
 			Text = "Uprawnienie do wyświetlania geometrii budynku",
