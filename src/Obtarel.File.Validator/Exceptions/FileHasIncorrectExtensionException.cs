@@ -6,7 +6,7 @@ namespace Obtarel.File.Validator.Exceptions
     {
         private const string MessageConstant = "Rozszerzenie pliku: \"{0}\" - jest niezgodne z zawartością pliku";
 
-        public FileHasIncorrectExtensionException(string filename) : base($"{string.Format(MessageConstant, filename)}")
+        public FileHasIncorrectExtensionException(string filename) : base(string.Format(MessageConstant, filename))
         {
         }
 

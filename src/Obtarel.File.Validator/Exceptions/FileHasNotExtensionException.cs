@@ -6,7 +6,7 @@ namespace Obtarel.File.Validator.Exceptions
     {
         private const string MessageConstant = "Podany plik: \"{0}\" nie posiada rozszerzenia";
 
-        public FileHasNotExtensionException(string filename) : base($"{string.Format(MessageConstant, filename)}")
+        public FileHasNotExtensionException(string filename) : base(string.Format(MessageConstant, filename))
         {
         }
 

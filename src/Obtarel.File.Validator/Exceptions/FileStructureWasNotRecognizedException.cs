@@ -6,7 +6,7 @@ namespace Obtarel.File.Validator.Exceptions
     {
         private const string MessageConstant = "Podany plik: \"{0}\" ma nieznaną strukturę";
 
-        public FileStructureWasNotRecognizedException(string filename) : base($"{string.Format(MessageConstant, filename)}")
+        public FileStructureWasNotRecognizedException(string filename) : base(string.Format(MessageConstant, filename))
         {
         }
 
