@@ -76,18 +76,18 @@ namespace TeKcd
 
                 var doubleArray = Nts2CoordinateArrayConverter.CoordinateArrayDoubleArray(kcdGeometry.Coordinates);
 
-                var mx = new KcdCoordinatesArray
+                var coordinatesArray = new KcdCoordinatesArray
                 {
                     geometryType = kcdGeometry.GeometryType,
                     size = kcdGeometry.Coordinates.Length * 2,
                     Coordinates = Marshal.AllocHGlobal(doubleArray.Length * Marshal.SizeOf(typeof(double)))
                 };
 
-                Marshal.Copy(doubleArray, 0, mx.Coordinates, doubleArray.Length);
+                Marshal.Copy(doubleArray, 0, coordinatesArray.Coordinates, doubleArray.Length);
                 
-                var ptrToNewArray = Marshal.AllocHGlobal(Marshal.SizeOf(mx));
+                var ptrToNewArray = Marshal.AllocHGlobal(Marshal.SizeOf(coordinatesArray));
 
-                Marshal.StructureToPtr(mx, ptrToNewArray, false);
+                Marshal.StructureToPtr(coordinatesArray, ptrToNewArray, false);
 
                 return ptrToNewArray;
             }
