@@ -95,7 +95,7 @@ namespace Lorravo.Common.ServiceModel.Attributes
 		protected bool Equals(LorravoRouteAttribute other)
 		{
 			if (!base.Equals(other)) return false;
-			if (!(this.Preset == other.Preset)) return false;
+			if (this.Preset != other.Preset) return false;
 			return base.Equals(other);
 		}
 
