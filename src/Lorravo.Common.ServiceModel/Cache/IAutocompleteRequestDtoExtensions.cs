@@ -9,18 +9,18 @@ namespace Lorravo.Common.ServiceModel.Cache
 		{
 			if (request.Filter == null)
 			{
-				throw new AutocompleteGraphCacheInvalidFilterException($"Zapytanie nie zawiera filtru.");
+				throw new AutocompleteGraphCacheInvalidFilterException("Zapytanie nie zawiera filtru.");
 			}
 			if (request.Filter.Filters.Length > 1)
 			{
-				throw new AutocompleteGraphCacheInvalidFilterException($"Filtr nie może mieć więcej niż jedną regułę");
+				throw new AutocompleteGraphCacheInvalidFilterException("Filtr nie może mieć więcej niż jedną regułę");
 			}
 			if (request.Filter.Filters.Length == 0)
 				return;
 
 			if (request.Filter.Filters[0].IgnoreCase != true)
 			{
-				throw new AutocompleteGraphCacheInvalidFilterException($"Reguła filtra może być tylko IgnoreCase=true.");
+				throw new AutocompleteGraphCacheInvalidFilterException("Reguła filtra może być tylko IgnoreCase=true.");
 			}
 
 			var requestFilterOperator = request.Filter.Filters[0].Operator;
