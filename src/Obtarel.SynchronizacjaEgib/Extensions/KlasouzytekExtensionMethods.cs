@@ -15,12 +15,12 @@ namespace Obtarel.SynchronizacjaEgib.Extensions
         }
 
         public static string ToKlasouzytekJoinParameter(
-            this KlasouzytekRozliczenieResponseDto klasouzytekGrafAreaOpisAreaDto
+            this KlasouzytekRozliczenieResponseDto klasouzytekRozliczenieResponseDto
         )
         {
             string format = @"{0},{1}";
 
-            return string.Format(format, klasouzytekGrafAreaOpisAreaDto.UzytekId, klasouzytekGrafAreaOpisAreaDto.KlasaId ?? 0);
+            return string.Format(format, klasouzytekRozliczenieResponseDto.UzytekId, klasouzytekRozliczenieResponseDto.KlasaId ?? 0);
         }
     }
 }
