@@ -90,7 +90,7 @@ namespace Obtarel.SynchronizacjaEgib.Managers
 
         private IList<DzialkaRozliczenieResponseDto> PobierzRozliczenieZOpisowki(int obrebId)
         {
-            _client = _client ?? SessionManager.CreateServiceClient(); ;
+            _client = _client ?? SessionManager.CreateServiceClient();
 
             IEnumerable<DzialkaRozliczenieResponseDto> dzialki =
                 _client.Get(new GetEgibDzialkiRozliczenieRequestDto
