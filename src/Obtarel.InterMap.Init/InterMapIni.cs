@@ -83,7 +83,7 @@ namespace Obtarel.InterMap.Init
 
         public static void PobierzZakresPowiatu(out double[] result, out int size)
         {
-            result = new double[] { }.ToList().ToArray();
+            result = new double[] { };
             size = 0;
 
             try
