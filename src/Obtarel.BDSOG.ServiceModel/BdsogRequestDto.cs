@@ -7,66 +7,67 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using Lorravo.Common.ServiceModel.Results;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.BDSOG.ServiceModel
 {
     /// <summary>
     /// Raporty BDSOG Punkty - Dokumentacja Cyfrowa
     /// </summary>
-    [RequiredObtarelPermissionAttribute("2400")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_WgladBlobPunktOsnowy_Id)]
     [LorravoRoute("/bdsog/punkt/{Uuid}/dokumentacja", "GET", Presets.Api)]
     public class GetBdsogDokumentacjaCyfrowaForPunktRequestDto : IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>, IIdentifiableUuid
     {
         public string Uuid { get; set; }
     }
 
-    [RequiredObtarelPermissionAttribute("2400")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_WgladBlobPunktOsnowy_Id)]
     [LorravoRoute("/bdsog/punkt/dokumentacja", "POST", Presets.Api)]
     public class PostBdsogDownloadDokumentacjaCyfrowaRequestDto : IReturn<FileStreamResult>
     {
         public IEnumerable<string> FileUuids { get; set; }
     }
 
-    [RequiredObtarelPermissionAttribute("2406")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_DodawanieBlobPunktOsnowy_Id)]
     [LorravoRoute("/bdsog/punkt/dokumentacja/dodaj", "POST", Presets.Api)]
     public class PostBdsogAddDokumentacjaCyfrowaForPunktRequestDto: NewDokumentPowiazanyRequestDto, IReturn
     {
         public string Uuid { get; set; }
     }
 
-    [RequiredObtarelPermissionAttribute("2407")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_UsuwanieBlobPunktOsnowy_Id)]
     [LorravoRoute("/bdsog/punkt/dokumentacja/{Id}/usun", "DELETE", Presets.Api)]
     public class DeleteBdsogDokumentacjaCyfrowaRequestDto : IIdentifiable, IReturnVoid
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermissionAttribute("2401")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_Wglad_Id)]
     [LorravoRoute("/bdsog/modernizacja/osnowy/poziome", "GET", Presets.Api)]
     public class GetBdsogOsnowyPoziomeModernizacjaRequestDto : IReturn<IEnumerable<Dtos.OsnowaModernizacjaResponseDto>>
     {
     }
 
-    [RequiredObtarelPermissionAttribute("2401")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_Wglad_Id)]
     [LorravoRoute("/bdsog/modernizacja/osnowy/wysokosciowe", "GET", Presets.Api)]
     public class GetBdsogOsnowyWysokoscioweModernizacjaRequestDto : IReturn<IEnumerable<Dtos.OsnowaModernizacjaResponseDto>>
     {
     }
 
-    [RequiredObtarelPermissionAttribute("2401")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_Wglad_Id)]
     [LorravoRoute("/bdsog/modernizacja/prace", "GET", Presets.Api)]
     public class GetBdsogPraceModernizacjaRequestDto : IReturn<IEnumerable<Dtos.PracaModernizacjaResponseDto>>
     {
     }
 
-    [RequiredObtarelPermissionAttribute("2401")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_Wglad_Id)]
     [LorravoRoute("/bdsog/modernizacja/punkty/{Uuid}", "GET", Presets.Api)]
     public class GetBdsogPunktOsnowyModernizacjaRequestDto : IReturn<Dtos.PunktOsnowyModernizacjaResponseDto>, IIdentifiableUuid
     {
         public string Uuid { get; set; }
     }
 
-    [RequiredObtarelPermissionAttribute("2401")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_Wglad_Id)]
     [LorravoRoute("/bdsog/modernizacja/punkty/search", "POST", Presets.Api)]
     public class PostBdsogSearchPunktyOsnowyRequestDto : ISearchQuery, IReturn<ResponseContainer<Dtos.PunktOsnowySimpleResponseDto>>
     {
@@ -76,19 +77,19 @@ namespace Obtarel.BDSOG.ServiceModel
         public SortingRuleDto[] Sort { get; set; }
     }
 
-    [RequiredObtarelPermissionAttribute("2402")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_Dodawanie_Id)]
     [LorravoRoute("/bdsog/modernizacja/punkty", "POST", Presets.Api)]
     public class PostBdsogPunktOsnowyModernizacjaRequestDto : Dtos.PunktOsnowyModernizacjaRequestDto, IReturn<string>
     {
     }
 
-    [RequiredObtarelPermissionAttribute("2403")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_Modyfikacja_Id)]
     [LorravoRoute("/bdsog/modernizacja/punkty/{Uuid}", "PUT", Presets.Api)]
     public class PutBdsogPunktOsnowyModernizacjaRequestDto : Dtos.PunktOsnowyModernizacjaRequestDto, IReturnVoid, IIdentifiableUuid
     {
     }
 
-    [RequiredObtarelPermissionAttribute("2921")]
+    [RequiredObtarelPermissionAttribute(Perms.BDSOG_Archiwizacja_Id)]
     [LorravoRoute("/bdsog/modernizacja/punkty/{Uuid}", "DELETE", Presets.Api)]
     public class DeleteBdsogPunktOsnowyModernizacjaRequestDto : IIdentifiableUuid
     {
