@@ -2,10 +2,11 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1153")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaDzialekStanPrzyszly_Usuwanie_Id)]
 	[LorravoRoute("/egib/modernizacja/dzialki/{Uuid}", "DELETE", Presets.ObtarelInternalOnly)]
 	public class DeleteDzialkaModernizacjaRequestDto : IReturnVoid, IIdentifiableUuid
 	{

@@ -11,24 +11,25 @@ using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
     #region Zaświadczenia
 
-    [RequiredObtarelPermission("1091")]
+    [RequiredObtarelPermission(Perms.Raporty_WypisZRejestruBudynkow_Id)]
     [LorravoRoute("/egib/raporty/wypisrbud", Verbs.POST)]
     public class PostEgibWypisRejestrBudynkowRequestDto : RaportInformacjaRejestrBudynkowRequestDto { }
 
-    [RequiredObtarelPermission("1101")]
+    [RequiredObtarelPermission(Perms.Raporty_WypisZRejestruLokali_Id)]
     [LorravoRoute("/egib/raporty/wypisrlok", Verbs.POST)]
     public class PostEgibWypisRejestrLokaliRequestDto : RaportInformacjaRejestrLokaliRequestDto { }
 
-    [RequiredObtarelPermission("3240")]
+    [RequiredObtarelPermission(Perms.Raporty_WypisZKartotekiBudynkow_Id)]
     [LorravoRoute("/egib/raporty/wypiskbud", Verbs.POST)]
     public class PostEgibWypisKartotekaBudynkowRequestDto : RaportInformacjaKartotekaBudynkowRequestDto { }
 
-    [RequiredObtarelPermission("3241")]
+    [RequiredObtarelPermission(Perms.Raporty_WypisZKartotekiLokali_Id)]
     [LorravoRoute("/egib/raporty/wypisklok", Verbs.POST)]
     public class PostEgibWypisKartotekaLokaliRequestDto : RaportInformacjaKartotekaLokaliRequestDto { }
 
@@ -36,7 +37,7 @@ namespace Obtarel.EGiB.ServiceModel
 
     #region Informacja
 
-    [RequiredObtarelPermission("1106")]
+    [RequiredObtarelPermission(Perms.Raporty_InformacjaZRejestruGruntow_Id)]
     [LorravoRoute("/egib/raporty/informacjarg", Verbs.POST)]
 	public class PostEgibInformacjaRejestrGruntowRequestDto
 	{
@@ -48,23 +49,23 @@ namespace Obtarel.EGiB.ServiceModel
         public Boolean WladajacyChb { get; set; }
 	}
 
-    [RequiredObtarelPermission("1123")]
+    [RequiredObtarelPermission(Perms.Raporty_UproszconaInformacjaZRejestruGruntow_Id)]
     [LorravoRoute("/egib/raporty/informacjauproszczonarg", Verbs.POST)]
     public class PostEgibInformacjaUproszczonaRgRequestDto : RaportWypisUproszczonyRejestrGruntowRequestDto { }
 
-    [RequiredObtarelPermission("1107")]
+    [RequiredObtarelPermission(Perms.Raporty_InformacjaZRejestruBudynkow_Id)]
     [LorravoRoute("/egib/raporty/informacjarbud", Verbs.POST)]
     public class PostEgibInformacjaRejestrBudynkowRequestDto : RaportInformacjaRejestrBudynkowRequestDto { }
 
-    [RequiredObtarelPermission("1108")]
+    [RequiredObtarelPermission(Perms.Raporty_InformacjaZRejestruLokali_Id)]
     [LorravoRoute("/egib/raporty/informacjarlok", Verbs.POST)]
     public class PostEgibInformacjaRejestrLokaliRequestDto : RaportInformacjaRejestrLokaliRequestDto { }
 
-    [RequiredObtarelPermission("3242")]
+    [RequiredObtarelPermission(Perms.Raporty_InformacjaZKartotekiBudynkow_Id)]
     [LorravoRoute("/egib/raporty/informacjakbud", Verbs.POST)]
     public class PostEgibInformacjaKartotekaBudynkowRequestDto : RaportInformacjaKartotekaBudynkowRequestDto { }
 
-    [RequiredObtarelPermission("3243")]
+    [RequiredObtarelPermission(Perms.Raporty_InformacjaZKartotekiLokali_Id)]
     [LorravoRoute("/egib/raporty/informacjaklok", Verbs.POST)]
     public class PostEgibInformacjaKartotekaLokaliRequestDto : RaportInformacjaKartotekaLokaliRequestDto { }
 
@@ -72,20 +73,20 @@ namespace Obtarel.EGiB.ServiceModel
 
     #region Zestawienia
 
-    [RequiredObtarelPermission("1040")]
-    [RequiredObtarelPermission("2001")]
+    [RequiredObtarelPermission(Perms.EGiB_DaneOsobowe_Wglad_Id)]
+    [RequiredObtarelPermission(Perms.Raporty_ZestawienieGruntow_Id)]
     [LorravoRoute("/egib/raporty/zestawieniegrunjrg", Verbs.POST)]
     public class PostEgibZestawienieGruntowJrGrunRequestDto : RptZestawienieGruntowForJrgRequestDto { }
 
     [LorravoRoute("/egib/raporty/statystykiobr", Verbs.POST)]
     public class PostEgibStatystykiObreboweRequestDto : RptEwStatystykiObrRequestDto { }
 
-    [RequiredObtarelPermission("1040")]
-    [RequiredObtarelPermission("2001")]
+    [RequiredObtarelPermission(Perms.EGiB_DaneOsobowe_Wglad_Id)]
+    [RequiredObtarelPermission(Perms.Raporty_ZestawienieGruntow_Id)]
     [LorravoRoute("/egib/raporty/zestawieniegrundlaos", Verbs.POST)]
     public class PostEgibZestawienieGruntowDlaOsobyRequestDto : RptZestawienieGruntowForOsobaRequestDto { }
 
-    [RequiredObtarelPermission("2001")]
+    [RequiredObtarelPermission(Perms.Raporty_ZestawienieGruntow_Id)]
     [LorravoRoute("/egib/raporty/zestawieniegrundlaobr", Verbs.POST)]
     public class PostEgibZestawienieGruntowDlaObrRequestDto
     {
@@ -93,28 +94,28 @@ namespace Obtarel.EGiB.ServiceModel
         public FormatPliku FormatPliku { get; set; }
     }
 
-    [RequiredObtarelPermission("1080")]
+    [RequiredObtarelPermission(Perms.EGiB_RejestrGruntow_Wglad_Id)]
     [LorravoRoute("/egib/raporty/jednostkaRejestrowaGrun/archiwum", Verbs.POST)]
     public class PostEgibRaportArchiwumJrGrunRequestDto
     {
         public int IdJr { get; set; }
     }
 
-    [RequiredObtarelPermission("1100")]
+    [RequiredObtarelPermission(Perms.EGiB_RejestrLokali_Wglad_Id)]
     [LorravoRoute("/egib/raporty/jednostkaRejestrowaLok/archiwum", Verbs.POST)]
     public class PostEgibRaportArchiwumJrLokRequestDto
     {
         public int IdJr { get; set; }
     }
 
-    [RequiredObtarelPermission("1150")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialekStanPrzyszly_Wglad_Id)]
     [LorravoRoute("/egib/raporty/dzialki/synchronizacja", Verbs.POST, Presets.File)]
     public class PostEgibRaportSynchronizacjaDzialekRequestDto
     {
         public int KergId { get; set; }
     }
 
-    [RequiredObtarelPermission("1150")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialekStanPrzyszly_Wglad_Id)]
     [LorravoRoute("/egib/raporty/obreb/dzialki/modernizacja", Verbs.POST, Presets.File)]
     public class PostEgibRaportModernizacjiDzialekRequestDto
     {
@@ -125,7 +126,7 @@ namespace Obtarel.EGiB.ServiceModel
         public int FormatPliku { get; set; }
     }
 
-    [RequiredObtarelPermission("1160")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaLokaliStanPrzyszly_Wglad_Id)]
     [LorravoRoute("/egib/raporty/obreb/lokale/modernizacja", Verbs.POST, Presets.File)]
     public class PostEgibRaportModernizacjiLokaliRequestDto
     {
@@ -139,7 +140,7 @@ namespace Obtarel.EGiB.ServiceModel
 
 	#region Dostęp do danych osobowych
 
-    [RequiredObtarelPermission("1040")]
+    [RequiredObtarelPermission(Perms.EGiB_DaneOsobowe_Wglad_Id)]
 	[LorravoRoute("/egib/raporty/dostep/daneos", Verbs.POST)]
     public class PostEgibRaportDostepDoDanychOsobowychRequestDto : RptEwIleDaneOsRequestDto { }
 
@@ -147,7 +148,7 @@ namespace Obtarel.EGiB.ServiceModel
 
     #region Historia zmian działki
 
-    [RequiredObtarelPermission("2004")]
+    [RequiredObtarelPermission(Perms.Raporty_HistoriaDzialki_Id)]
 	[LorravoRoute("/egib/raporty/dzialki/historiazmian", Verbs.POST)]
     public class PostEgibRaportHistoriaZmianDzialkiRequestDto : RptEwHistDlkRequestDto { }
 
@@ -155,7 +156,7 @@ namespace Obtarel.EGiB.ServiceModel
 
 	#region Zawiadomienie o zmianach
 
-    [RequiredObtarelPermission("3248")]
+    [RequiredObtarelPermission(Perms.EGiB_Zmiany_WgladDoZmianWZakresieCzasu_Id)]
     [OwnerAuthorizationRequired]
 	[LorravoRoute("/egib/raporty/zmiany/zawiadomienie/{Format}", Verbs.POST, Presets.File)]
     public class PostEgibRaportZawiadomienieOZmianachRequestDto
@@ -165,7 +166,7 @@ namespace Obtarel.EGiB.ServiceModel
         public string Format { get; set; }
     }
 
-    [RequiredObtarelPermission("3248")]
+    [RequiredObtarelPermission(Perms.EGiB_Zmiany_WgladDoZmianWZakresieCzasu_Id)]
     [OwnerAuthorizationRequired]
     [LorravoRoute("/egib/raporty/zmiany/zawiadomienie/{Format}/prosty", Verbs.POST, Presets.File)]
     public class PostEgibRaportZawiadomienieOZmianachXmlProstyRequestDto
@@ -179,7 +180,7 @@ namespace Obtarel.EGiB.ServiceModel
 
 	#region Zawiadomienie o zmianach w sprawach
 
-    [RequiredObtarelPermission("1020")]
+    [RequiredObtarelPermission(Perms.EGiB_Zmiany_ZgloszenieZmian_Id)]
     [LorravoRoute("/egib/raporty/zmiany/zawiadomienie/sprawa", Verbs.POST, Presets.File)]
     public class PostEgibRaportZawiadomienieOZmianachSprawaRequestDto : IReturn
     {
@@ -199,21 +200,21 @@ namespace Obtarel.EGiB.ServiceModel
 
     #region Wlasciciele
 
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     [LorravoRoute("/egib/dzialki/{Uuid}/wladajacy", Verbs.GET)]
     public class GetDzialkaWladajacyDto : IIdentifiableUuid, IReturn<ResponseContainer<WladajacyRestrictedResponseDto>>
     {
         public string Uuid { get; set; }
     }
 
-    [RequiredObtarelPermission("1060")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id)]
     [LorravoRoute("/egib/budynki/{Uuid}/wladajacy", Verbs.GET)]
     public class GetBudynekWladajacyDto : IIdentifiableUuid, IReturn<ResponseContainer<WladajacyRestrictedResponseDto>>
     {
         public string Uuid { get; set; }
     }
 
-    [RequiredObtarelPermission("1070")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaLokali_Wglad_Id)]
     [LorravoRoute("/egib/lokale/{Uuid}/wladajacy", Verbs.GET)]
     public class GetLokalWladajacyDto : IIdentifiableUuid, IReturn<ResponseContainer<WladajacyRestrictedResponseDto>>
     {
@@ -224,21 +225,21 @@ namespace Obtarel.EGiB.ServiceModel
 
     #region Zmiany dotyczace nieruchomi
 
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     [LorravoRoute("/egib/dzialki/{Uuid}/zmiany", Verbs.GET)]
     public class GetDzialkaZmianyRequestDto : IIdentifiableUuid, IReturn<ZmianyResponseDto>
     {
         public string Uuid { get; set; }
     }
 
-    [RequiredObtarelPermission("1060")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id)]
     [LorravoRoute("/egib/budynki/{Uuid}/zmiany", Verbs.GET)]
     public class GetBudynekZmianyRequestDto : IIdentifiableUuid, IReturn<ZmianyResponseDto>
     {
         public string Uuid { get; set; }
     }
 
-    [RequiredObtarelPermission("1070")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaLokali_Wglad_Id)]
     [LorravoRoute("/egib/lokale/{Uuid}/zmiany", Verbs.GET)]
     public class GetLokalZmianyRequestDto : IIdentifiableUuid, IReturn<ZmianyResponseDto>
     {
@@ -249,14 +250,14 @@ namespace Obtarel.EGiB.ServiceModel
 
     #region Zmiany dotyczace wlascicieli
 
-    [RequiredObtarelPermission("1050", "1040")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id, Perms.EGiB_DaneOsobowe_Wglad_Id)]
     [LorravoRoute("/egib/dzialki/wladajacy/{IdLwr}/zmiany", Verbs.GET)]
     public class GetDzialkaWladajacyZmianyRequestDto : IReturn<ZmianyResponseDto>
     {
         public int IdLwr { get; set; }
     }
 
-    [RequiredObtarelPermission("1060", "1040")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id, Perms.EGiB_DaneOsobowe_Wglad_Id)]
     [LorravoRoute("/egib/budynki/{Uuid}/wladajacy/{IdLwr}/zmiany", Verbs.GET)]
     public class GetBudynekWladajacyZmianyRequestDto : IIdentifiableUuid, IReturn<ZmianyResponseDto>
     {
@@ -265,7 +266,7 @@ namespace Obtarel.EGiB.ServiceModel
         public int IdLwr { get; set; }
     }
 
-    [RequiredObtarelPermission("1070", "1040")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaLokali_Wglad_Id, Perms.EGiB_DaneOsobowe_Wglad_Id)]
     [LorravoRoute("/egib/lokale/{Uuid}/wladajacy/{IdLwr}/zmiany", Verbs.GET)]
     public class GetLokalWladajacyZmianyRequestDto : IIdentifiableUuid, IReturn<ZmianyResponseDto>
     {
@@ -278,21 +279,21 @@ namespace Obtarel.EGiB.ServiceModel
 
 	#region Historia zmian
 
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
 	[LorravoRoute("/egib/dzialki/{DzialkaId}/historiazmian", Verbs.GET)]
     public class GetHistoriaZmianDzialkiDto : IReturn<ResponseContainer<HistoriaZmianDzialkiRestrictedResponseDto>>
     {
 		public int DzialkaId { get; set; }
 	}
 
-    [RequiredObtarelPermission("1060")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id)]
 	[LorravoRoute("/egib/budynki/{BudynekId}/historiazmian", Verbs.GET)]
     public class GetHistoriaZmianBudynkuDto : IReturn<ResponseContainer<HistoriaZmianBudynkuRestrictedResponseDto>>
     {
 		public int BudynekId { get; set; }
 	}
 
-    [RequiredObtarelPermission("1070")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaLokali_Wglad_Id)]
 	[LorravoRoute("/egib/lokale/{LokalId}/historiazmian", Verbs.GET)]
     public class GetHistoriaZmianLokaluDto : IReturn<ResponseContainer<HistoriaZmianLokaluRestrictedResponseDto>>
     {
@@ -301,22 +302,22 @@ namespace Obtarel.EGiB.ServiceModel
 
 	#endregion Historia zmian
 
-    [RequiredObtarelPermission("1010")]
+    [RequiredObtarelPermission(Perms.EGiB_RejestrZmian_Wglad_Id)]
     [LorravoRoute("/egib/zmiany/{Id}", Verbs.GET)]
     public class GetEgibZmianySzczegolyRequestDto : IIdentifiable, IReturn<ZmianaResponseDto>
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("1010")]
+    [RequiredObtarelPermission(Perms.EGiB_RejestrZmian_Wglad_Id)]
     [LorravoRoute("/egib/zmiany/adding/users", Verbs.GET)]
     public class GetEgibZmianyAddingUsersRequestDto : IReturn<IList<GetDictResponseDto>> { }
 
-    [RequiredObtarelPermission("1010")]
+    [RequiredObtarelPermission(Perms.EGiB_RejestrZmian_Wglad_Id)]
     [LorravoRoute("/egib/zmiany/modifying/users", Verbs.GET)]
     public class GetEgibZmianyModifyingUsersRequestDto : IReturn<GetDictResponseDto> { }
 
-    [RequiredObtarelPermission("3248")]
+    [RequiredObtarelPermission(Perms.EGiB_Zmiany_WgladDoZmianWZakresieCzasu_Id)]
     [OwnerAuthorizationRequired]
     [LorravoRoute("/egib/zmiany/wzakresieczasu", Verbs.GET, Presets.File)]
     public class GetEgibZmianyWZakresieCzasuRequestDto : IReturn<List<EwZmianyWZakresieCzasuResponseDto>>
@@ -327,7 +328,7 @@ namespace Obtarel.EGiB.ServiceModel
     }
 
     [LorravoRoute("/egib/zmiany/search", Verbs.POST)]
-    [RequiredObtarelPermission("1010")]
+    [RequiredObtarelPermission(Perms.EGiB_RejestrZmian_Wglad_Id)]
     public class PostEgibZmianySearchRequestDto : IPagedQuery, IFilteredQuery, ISortedQuery, IReturn<ResponseContainer<ZmianaResponseDto>>
     {
         public int? Skip { get; set; }

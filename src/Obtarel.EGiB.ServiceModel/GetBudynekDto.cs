@@ -10,12 +10,13 @@ namespace Obtarel.EGiB.ServiceModel
     using ServiceStack;
 
     using Obtarel.Common.ServiceModel.Dto.EGiB;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Informacje opisujące budynek
     /// </summary>
     [LorravoRoute("/egib/budynki/{Uuid}", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1060")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id)]
     public class GetBudynekDto : IReturn<BudynekZInformacjamiGeomRestrictedPersonalDataResponseDto>, IIdentifiableUuid
     {
         /// <summary>

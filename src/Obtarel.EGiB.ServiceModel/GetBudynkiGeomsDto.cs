@@ -7,12 +7,13 @@ namespace Obtarel.EGiB.ServiceModel
 
     using ServiceStack;
     using System.Collections.Generic;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Geometria budynków w formacie WKT.
     /// </summary>
     [LorravoRoute("/egib/budynki/geom", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1060")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id)]
     public class GetBudynkiGeomsDto : IReturn<List<string>>
     {
         /// <summary>

@@ -8,12 +8,13 @@ namespace Obtarel.EGiB.ServiceModel
 
     using ServiceStack;
     using System.Collections.Generic;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Budynki w obrębie.
     /// </summary>
     [LorravoRoute("/egib/obreb/{Id}/budynki", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1060")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id)]
     public class GetBudynkiWObrebieRequestDto : IReturn<IEnumerable<BudynekPowiazanyZLokalemResponseDto>>
     {
         /// <summary>

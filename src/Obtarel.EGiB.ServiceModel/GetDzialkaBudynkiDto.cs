@@ -6,12 +6,13 @@ namespace Obtarel.EGiB.ServiceModel
     using ServiceStack;
     using Obtarel.Common.ServiceModel.Dto.EGiB;
     using Obtarel.Common.ServiceModel.Response;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Budynki leżące na działce
     /// </summary>
     [LorravoRoute("/egib/dzialki/{Uuid}/budynki", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1050", "1060")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id, Perms.EGiB_KartotekaBudynkow_Wglad_Id)]
     public class GetDzialkaBudynkiDto : IReturn<ResponseContainer<SimpleBudynekRestrictedPersonalDataResponseDto>>, IIdentifiableUuid
     {
         /// <summary>

@@ -9,13 +9,14 @@ namespace Obtarel.EGiB.ServiceModel
 
     using ServiceStack;
     using Obtarel.Common.ServiceModel.Dto.EGiB;
+    using Obtarel.Common.ServiceModel.Permissions;
 
 
     /// <summary>
     /// Informacje opisujące działkę
     /// </summary>
     [LorravoRoute("/egib/dzialki/{Uuid}", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     public class GetDzialkaDto : IReturn<DzialkaRestrictedPersonalDataResponseDto>, IIdentifiableUuid
     {
         /// <summary>

@@ -7,12 +7,13 @@ namespace Obtarel.EGiB.ServiceModel
 
     using ServiceStack;
     using System.Collections.Generic;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Geometria działek w formacie WKT.
     /// </summary>
     [LorravoRoute("/egib/dzialki/geom", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     public class GetDzialkiGeomsDto : IReturn<List<string>>
     {
         /// <summary>

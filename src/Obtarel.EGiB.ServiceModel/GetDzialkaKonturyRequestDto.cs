@@ -8,12 +8,13 @@ namespace Obtarel.EGiB.ServiceModel
     using Obtarel.Common.ServiceModel.Dto.EGiB;
 
     using System.Collections.Generic;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Kontury działki dla podanego UUID
     /// </summary>
     [LorravoRoute("/egib/dzialki/{Uuid}/kontury", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     public class GetDzialkaKonturyRequestDto :
         IReturn<IEnumerable<DzialkaKonturyResponseDto>>,
         IIdentifiableUuid

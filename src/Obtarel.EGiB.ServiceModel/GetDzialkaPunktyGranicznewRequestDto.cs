@@ -6,12 +6,13 @@ namespace Obtarel.EGiB.ServiceModel
     using Obtarel.Common.ServiceModel.Dto.EGiB;
     using Obtarel.Common.ServiceModel.Response;
     using ServiceStack;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Punkty graniczne dzialki
     /// </summary>
     [LorravoRoute("/egib/dzialki/{DzialkaId}/punktygraniczne", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     public class GetEgibDzialkaPunktyGraniczneRequestDto :
         IReturn<ResponseContainer<PunktyGraniczneDzialkiResponseDto>>
     {

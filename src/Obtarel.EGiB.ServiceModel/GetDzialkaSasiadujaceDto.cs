@@ -8,12 +8,13 @@ namespace Obtarel.EGiB.ServiceModel
     using ServiceStack;
     using Obtarel.Common.ServiceModel.Dto.EGiB;
     using Obtarel.Common.ServiceModel.Response;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// returns opis sasiadujace for Dzialka with UUID
     /// </summary>
     [LorravoRoute("/egib/dzialki/{Uuids}/sasiadujace", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     public class GetDzialkaSasiadujaceRequestDto :
         IReturn<ResponseContainer<SimpleDzialkaRestrictedPersonalDataResponseDto>>
     {

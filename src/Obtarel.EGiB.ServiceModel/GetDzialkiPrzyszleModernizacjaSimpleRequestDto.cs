@@ -5,10 +5,11 @@ using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1150")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaDzialekStanPrzyszly_Wglad_Id)]
 	[LorravoRoute("/egib/modernizacja/dzialki/przyszle", "GET", Presets.ObtarelInternalOnly)]
 	public class GetDzialkiPrzyszleModernizacjaSimpleRequestDto : IReturn<IEnumerable<DzialkaModernizacjaSimpleResponseDto>>
 	{

@@ -1,11 +1,12 @@
 using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-    [RequiredObtarelPermission("1086")]
-    [RequiredObtarelPermission("1085")]
+    [RequiredObtarelPermission(Perms.EGiB_Zmiany_ZmianaPodmiotowa_Id)]
+    [RequiredObtarelPermission(Perms.EGiB_Zmiany_ZmianaPrzedmiotowa_Id)]
     [LorravoRoute("/egib/kw/cyfraKontrolna", "GET", Presets.ObtarelInternalOnly)]
 	public class GetEgibKwCyfraKontrolnaRequestDto : IReturn<int>
 	{

@@ -3,10 +3,11 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Obtarel.EGiB.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1150")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaDzialekStanPrzyszly_Wglad_Id)]
 	[LorravoRoute("/egib/modernizacja/prace", "GET", Presets.ObtarelInternalOnly)]
 	public class GetEgibPraceModernizacjaRequestDto : IReturn<IEnumerable<PracaModernizacjaResponseDto>>
 	{

@@ -7,12 +7,13 @@ namespace Obtarel.EGiB.ServiceModel
 
     using ServiceStack;
     using System.Collections.Generic;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Informacje o granicach działek znajdujących się w zadanym zakresie
     /// </summary>
     [LorravoRoute("/egib/dzialki/geom/{Wkt}", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     public class GetGeomDzialekByZakresDto : IReturn<List<string>>
     {
         /// <summary>

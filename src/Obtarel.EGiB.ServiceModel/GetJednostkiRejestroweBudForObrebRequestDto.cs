@@ -3,10 +3,11 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Obtarel.EGiB.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1090")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_RejestrBudynkow_Wglad_Id)]
 	[LorravoRoute("/egib/obreb/{ObrebId}/jednostkiRejestroweBud", "GET", Presets.ObtarelProxied)]
 	public class GetJednostkiRejestroweBudForObrebRequestDto : IReturn<IEnumerable<JrBudForObrebResponseDto>>
 	{

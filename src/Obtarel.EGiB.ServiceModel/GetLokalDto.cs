@@ -3,10 +3,11 @@ using Obtarel.Common.ServiceModel.Dto.EGiB;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1070")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaLokali_Wglad_Id)]
 	[LorravoRoute("/egib/lokale/{Uuid}", "GET", Presets.ObtarelProxied)]
 	public class GetLokalDto : IReturn<LokalRestrictedPersonalDataResponseDto>, IIdentifiableUuid
 	{

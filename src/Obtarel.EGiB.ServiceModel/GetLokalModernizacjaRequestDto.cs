@@ -3,10 +3,11 @@ using Obtarel.EGiB.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1160")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaLokaliStanPrzyszly_Wglad_Id)]
 	[LorravoRoute("/egib/modernizacja/lokale/{Uuid}", "GET", Presets.ObtarelInternalOnly)]
 	public class GetLokalModernizacjaRequestDto : IReturn<LokalModernizacjaResponseDto>, IIdentifiableUuid
 	{

@@ -8,12 +8,13 @@ namespace Obtarel.EGiB.ServiceModel
 
     using Obtarel.Common.ServiceModel.Dto.EGiB;
     using Obtarel.Common.ServiceModel.Response;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Lokale w budynku.
     /// </summary>
     [LorravoRoute("/egib/budynki/{Uuid}/lokale", "GET", Presets.Read)]
-    [RequiredObtarelPermission("1060", "1070")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id, Perms.EGiB_KartotekaLokali_Wglad_Id)]
     public class GetLokaleWBudynkuRequestDto : IReturn<ResponseContainer<SimpleLokalRestrictedPersonalDataResponseDto>>
     {
         /// <summary>

@@ -5,10 +5,11 @@ using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1160")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaLokaliStanPrzyszly_Wglad_Id)]
 	[LorravoRoute("/egib/modernizacja/lokale/przyszle", "GET", Presets.ObtarelInternalOnly)]
 	public class GetLokalePrzyszleModernizacjaSimpleRequestDto : IReturn<IEnumerable<LokalModernizacjaSimpleResponseDto>>
 	{

@@ -3,10 +3,11 @@ using Obtarel.EGiB.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1070")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaLokali_Wglad_Id)]
 	[LorravoRoute("/egib/lokale/{Uuid}/pomieszczeniaprzynalezne", "GET", Presets.ObtarelProxied)]
 	public class GetPomieszczeniaPrzynalezneDto : IReturn<PomieszczeniaPrzynalezneResponseDto>, IIdentifiableUuid
 	{

@@ -7,12 +7,13 @@ namespace Obtarel.EGiB.ServiceModel
     using ServiceStack;
     using Obtarel.Common.ServiceModel.Dto.EGiB;
     using Obtarel.Common.ServiceModel.Response;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Informacje o budynkach spełniających zadane kryteria.
     /// </summary>
     [LorravoRoute("/egib/budynki/search", "POST", Presets.Read)]
-    [RequiredObtarelPermission("1060")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaBudynkow_Wglad_Id)]
     public class PostBudynekSearchDto : IPagedQuery, IFilteredQuery, ISortedQuery, IHasResourceState, IReturn<ResponseContainer<SimpleBudynekRestrictedPersonalDataResponseDto>>
     {
         /// <summary>

@@ -6,12 +6,13 @@ namespace Obtarel.EGiB.ServiceModel
     using Lorravo.Common.ServiceModel.Attributes;
     using Lorravo.Common.ServiceModel.Dto;
     using ServiceStack;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Dto służące do przekazania atrybutów umożliwiających zdefiniowanie layout'u mapy.
     /// </summary>
     [LorravoRoute("/egib/dzialki/etykieta", "POST", Presets.Create)]
-    [RequiredObtarelPermission("3212")]
+    [RequiredObtarelPermission(Perms.UslugiDanychPrzestrzennych_DostepDoUslugiBBoxEtykXY_Id)]
     public class PostDzialkaBBoxEtykXyRequestDto : IReturn<DzialkaBBoxEtykXyResponseDto>
     {
         /// <summary>

@@ -9,12 +9,13 @@ namespace Obtarel.EGiB.ServiceModel
     using ServiceStack;
     using Obtarel.Common.ServiceModel.Dto.EGiB;
     using Obtarel.Common.ServiceModel.Response;
+    using Obtarel.Common.ServiceModel.Permissions;
 
     /// <summary>
     /// Informacje o działkach spełniających zadane kryteria.
     /// </summary>
     [LorravoRoute("/egib/dzialki/search", "POST", Presets.Read)]
-    [RequiredObtarelPermission("1050")]
+    [RequiredObtarelPermission(Perms.EGiB_KartotekaDzialek_Wglad_Id)]
     public class PostDzialkaSearchDto : IPagedQuery, IFilteredQuery, ISortedQuery, IHasResourceState, IReturn<ResponseContainer<SimpleDzialkaRestrictedPersonalDataResponseDto>>
     {
         /// <summary>

@@ -4,10 +4,11 @@ using Lorravo.Common.ServiceModel.QueryFilter;
 using Obtarel.Common.ServiceModel;
 using Obtarel.EGiB.ServiceModel.Dtos;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1150")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaDzialekStanPrzyszly_Wglad_Id)]
 	[LorravoRoute("/egib/modernizacja/dzialki/search", "POST", Presets.ObtarelInternalOnly)]
 	public class PostDzialkiModernizacjaSimpleRequestDto : IPagedQuery, IFilteredQuery, ISortedQuery, IReturn<Obtarel.Common.ServiceModel.Response.ResponseContainer<DzialkaModernizacjaSimpleResponseDto>>
 	{

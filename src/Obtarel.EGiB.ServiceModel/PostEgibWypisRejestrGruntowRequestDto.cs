@@ -1,10 +1,11 @@
 using System;
 using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1081")]
+	[RequiredObtarelPermissionAttribute(Perms.Raporty_WypisZRejestruGruntow_Id)]
 	[LorravoRoute("/egib/raporty/wypisrg", "POST", Presets.ObtarelProxied)]
 	public class PostEgibWypisRejestrGruntowRequestDto
 	{

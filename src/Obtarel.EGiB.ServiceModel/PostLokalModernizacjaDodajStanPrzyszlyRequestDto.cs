@@ -1,10 +1,11 @@
 using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1161")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaLokaliStanPrzyszly_Dodawanie_Id)]
 	[LorravoRoute("/egib/modernizacja/lokale/stanyPrzyszle/dodaj", "POST", Presets.ObtarelInternalOnly)]
 	public class PostLokalModernizacjaDodajStanPrzyszlyRequestDto : IReturn<string>
 	{

@@ -8,10 +8,11 @@ using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1070")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaLokali_Wglad_Id)]
 	[LorravoRoute("/egib/lokale/search", "POST", Presets.ObtarelProxied)]
 	public class PostLokalSearchDto : IPagedQuery, IFilteredQuery, ISortedQuery, IHasResourceState, IReturn<ResponseContainer<SimpleLokalRestrictedPersonalDataResponseDto>>
 	{

@@ -7,10 +7,11 @@ using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1040")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_DaneOsobowe_Wglad_Id)]
 	[LorravoRoute("/egib/osoby/prawne/search", "POST", Presets.ObtarelProxied)]
 	public class PostOsprawSearchDto : ISortedQuery, IFilteredQuery, IHasResourceState, IReturn<ResponseContainer<OsprawResponseDto>>
 	{

@@ -2,10 +2,11 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-    [RequiredObtarelPermissionAttribute("1164")]
+    [RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaLokaliStanPrzyszly_Archiwizowanie_Id)]
 	[LorravoRoute("/egib/modernizacja/lokale/{Uuid}", "POST", Presets.ObtarelInternalOnly)]
 	public class PostRestoreLokalModernizacjaRequestDto : IReturnVoid, IIdentifiableUuid
 	{

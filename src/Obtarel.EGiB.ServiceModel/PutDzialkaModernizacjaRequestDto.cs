@@ -3,10 +3,11 @@ using Obtarel.EGiB.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1152")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaDzialekStanPrzyszly_Modyfikacja_Id)]
 	[LorravoRoute("/egib/modernizacja/dzialki/{Uuid}", "PUT", Presets.ObtarelInternalOnly)]
 	public class PutDzialkaModernizacjaRequestDto : DzialkaModernizacjaRequestDto, IReturnVoid, IIdentifiableUuid
 	{

@@ -3,10 +3,11 @@ using Obtarel.EGiB.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EGiB.ServiceModel
 {
-	[RequiredObtarelPermissionAttribute("1162")]
+	[RequiredObtarelPermissionAttribute(Perms.EGiB_KartotekaLokaliStanPrzyszly_Modyfikacja_Id)]
 	[LorravoRoute("/egib/modernizacja/lokale/{Uuid}", "PUT", Presets.ObtarelInternalOnly)]
 	public class PutLokalModernizacjaRequestDto : LokalModernizacjaRequestDto, IReturnVoid, IIdentifiableUuid
 	{
