@@ -2,10 +2,11 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Obtarel.EMUiA.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/raporty/miejscul/nrporzadk", "POST", Presets.NoCache)]
     public class PostEmuiaRaportNrPorzadkRequestDto : IReturnVoid
     {
@@ -13,13 +14,13 @@ namespace Obtarel.EMUiA.ServiceModel
         public int MscOrUl { get; set; }
     }
 
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/raporty/adresy/zawiadomienie", "POST", Presets.NoCache)]
     public class PostEmuiaRaportZawiadomienieONadaniuAdresuRequestDto : RptEmuiaZawiadomNadanieAdrRequestDto, IReturnVoid
     {
     }
 
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/raporty/adresy/zalacznikgraficzny", "POST", Presets.NoCache)]
     public class PostEmuiaRaportZalacznikGraficznyRequestDto : IReturnVoid
     {
@@ -28,7 +29,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public int? Bufor { get; set; }
     }
 
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/raporty/adresy/gml", "POST", Presets.NoCache)]
     public class PostEmuiaRaportGmlPktAdrRequestDto : IReturnVoid
     {
@@ -37,7 +38,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public int? ObrebId { get; set; }
     }
 
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/raporty/informacja", "POST", Presets.NoCache)]
     public class PostEmuiaRaportInfoZgrDaneRequestDto : RptEmuiaInfoZgrDaneRequestDto, IReturnVoid
     {

@@ -4,11 +4,12 @@ using Obtarel.Common.ServiceModel.Response;
 using Obtarel.EMUiA.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 using Presets = Lorravo.Common.ServiceModel.Attributes.Presets;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
-    [RequiredObtarelPermission(new[] { "1111" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Dodawanie_Id })]
     [LorravoRoute("/emuia/adresy/zawiadomienie", "POST", Presets.BrowserReadAndMtom)]
     public class PostEmuiaZawiadomienieDlaAdresuRequestDto : IReturnVoid
     {
@@ -16,7 +17,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public int DokId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1117" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Usuwanie_Id })]
     [LorravoRoute("/emuia/adresy/zawiadomienie/{AdresId}", "DELETE", Presets.BrowserReadAndMtom)]
     public class DeleteEmuiaZawiadomienieDlaAdresuRequestDto : IReturnVoid
     {

@@ -5,26 +5,27 @@ using ServiceStack;
 using System.Collections.Generic;
 using System;
 using Lorravo.Common.ServiceModel.QueryFilter;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
     #region ADRESY
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/ulice/{UlicaId}/adresy", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaAdresyDlaUlicyRequestDto : IReturn<IEnumerable<AdresyDlaUlicyResponseDto>>
     {
         public int UlicaId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/adresy/{AdresId}", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaSzczegolyAdresuRequestDto : IReturn<SzczegolyAdresuDto>
     {
         public int AdresId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/adresy/search", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaSearchAdresRequestDto : IReturn<Common.ServiceModel.Response.ResponseContainer<Common.ServiceModel.Dto.EMUiA.AdresDto>>, IPagedQuery, IFilteredQuery, ISortedQuery, Lorravo.Common.ServiceModel.Dto.IHasResourceState
     {
@@ -36,12 +37,12 @@ namespace Obtarel.EMUiA.ServiceModel
         public bool IgnoreFlatAddress { get; set; } = true;
     }
 
-    [RequiredObtarelPermission(new[] { "1111" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Dodawanie_Id })]
     [LorravoRoute("/emuia/adresy", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaAddAdresRequestDto : SimpleEmuiaAdresRequestDto, IReturnVoid
     { }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/adresy/przepinanie", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaAdresPrzepinanieRequestDto : IReturnVoid
     {
@@ -49,26 +50,26 @@ namespace Obtarel.EMUiA.ServiceModel
         public int NewAdresId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/adresy/{AdresId}", "PUT", Presets.RestrictedMethodApi)]
     public class PutEmuiaEditAdresReuqestDto : SimpleEmuiaAdresRequestDto, IReturnVoid
     { }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/adresy/{AdresId}/toarch", "PUT", Presets.RestrictedMethodApi)]
     public class PutEmuiaAdresSendToArchiveRequestDto : IReturnVoid
     {
         public int AdresId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/adresy/{AdresId}/fromarch", "PUT", Presets.RestrictedMethodApi)]
     public class PutEmuiaAdresBringFromArchiveRequestDto : IReturnVoid
     {
         public int AdresId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1117" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Usuwanie_Id })]
     [LorravoRoute("/emuia/adresy/{AdresId}", "DELETE", Presets.RestrictedMethodApi)]
     public class DeleteEmuiaAdresRequestDto : IReturnVoid
     {
@@ -145,14 +146,14 @@ namespace Obtarel.EMUiA.ServiceModel
 
     #region DOKUMENTY
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/ulice/{UlicaId}/dokument", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaDokumentyDlaUlicyRequestDto : IReturn<Obtarel.Common.ServiceModel.Response.ResponseContainer<DokumentDlaUlicyDto>>
     {
         public int UlicaId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/ulice/dokument/search", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaSearchDokumentyFromDokRequestDto : IReturn<List<DokumentyFromDokDto>>, IPagedQuery, IFilteredQuery, ISortedQuery
     {
@@ -162,7 +163,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public SortingRuleDto[] Sort { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1111" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Dodawanie_Id })]
     [LorravoRoute("/emuia/ulice/{UlicaId}/dokument", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaDokumentDlaUlicyRequestDto : IReturnVoid
     {
@@ -170,21 +171,21 @@ namespace Obtarel.EMUiA.ServiceModel
         public int DokId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/ulice/dokument/{Id}/toarch", "PUT", Presets.RestrictedMethodApi)]
     public class PutEmuiaDokumentDlaUlicyToArchRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/ulice/dokument/{Id}/fromarch", "PUT", Presets.RestrictedMethodApi)]
     public class PutEmuiaDokumentDlaUlicyFromArchRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1117" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Usuwanie_Id })]
     [LorravoRoute("/emuia/ulice/dokument/{Id}", "DELETE", Presets.RestrictedMethodApi)]
     public class DeleteEmuiaDokumentDlaUlicyRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
@@ -195,28 +196,28 @@ namespace Obtarel.EMUiA.ServiceModel
 
     #region DZIALKI
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/ulice/{UlicaId}/dzialki/geom", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaDzialkiDlaUlicyWktRequestDto : IReturn<string>
     {
         public int UlicaId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/ulice/{UlicaId}/dzialki", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaListaDzialkiPowiazaneZUlicaRequestDto : IReturn<Obtarel.Common.ServiceModel.Response.ResponseContainer<DzialkaPowiazanaZUlicaResponseDto>>
     {
         public int UlicaId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/ulice/dzialki/{DzialkaId}/geom", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaGeomDzialkiDlaUlicyRequestDto : IReturn<string>
     {
         public int DzialkaId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/ulice/dzialki/przypisz", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaDzialkiDlaUlicyAssignRequestDto : IReturnVoid
     {
@@ -225,7 +226,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public int DzialkaId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/ulice/dzialki/przypisz/wkt", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaDzialkiDlaUlicyAssignFromWktRequestDto : IReturnVoid
     {
@@ -234,7 +235,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public string Wkt { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1117" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Usuwanie_Id })]
     [LorravoRoute("/emuia/ulice/dzialki/powiazanie/{Id}", "DELETE", Presets.RestrictedMethodApi)]
     public class DeleteEmuiaDzialkiDlaUlicyAssignmentRequestDto : IReturnVoid
     {
@@ -245,17 +246,17 @@ namespace Obtarel.EMUiA.ServiceModel
 
     #region GML
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/owner/gmlnamespace", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaPrzestrzenNazwGmlRequestDto : IReturn<PrzestrzenNazwGmlDto>
     { }
 
-    [RequiredObtarelPermission(new[] { "2303" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_GmlWydawanie_Id })]
     [LorravoRoute("/emuia/gml/inicjalizacja/komunikat", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaGmlInicjalizacjaKomunikatRequestDto : IReturn<string>
     { }
 
-    [RequiredObtarelPermission(new[] { "1112" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Edycja_Id })]
     [LorravoRoute("/emuia/owner/{Id}/gmlnamespace", "PUT", Presets.RestrictedMethodApi)]
     public class PutEmuiaPrzestrzenNazwGmlRequestDto : IReturnVoid
     {
@@ -263,47 +264,47 @@ namespace Obtarel.EMUiA.ServiceModel
         public string EmuiaGmlNamespace { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "2303" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_GmlWydawanie_Id })]
     [LorravoRoute("/emuia/gml/tasks", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaGmlListaTaskowRequestDto : IReturn<IEnumerable<GenerowanyGmlTaskResponseDto>>
     { }
 
-    [RequiredObtarelPermission(new[] { "2303" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_GmlWydawanie_Id })]
     [LorravoRoute("/emuia/gml/dane/new/check", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaGmlCheckAreNewDataRequestDto : IReturn<bool>
     {
         public bool ShouldReinit { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "2303" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_GmlWydawanie_Id })]
     [LorravoRoute("/emuia/gml/przyrostowy", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaGmlPrzyrostowyRequestDto : IReturnVoid
     {
         public bool ShouldReinit { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "2303" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_GmlWydawanie_Id })]
     [LorravoRoute("/emuia/gml/dane/check", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaCheckForCorrectGmlDataRequestDto : IReturn<bool>
     {
         public bool ShouldReinit { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "2303" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_GmlWydawanie_Id })]
     [LorravoRoute("/emuia/gml/dane/errors/raport", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaGmlDataErrorsReportRequestDto
     {
         public bool ShouldReinit { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "2303" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_GmlWydawanie_Id })]
     [LorravoRoute("/emuia/gml/download", "POST", Presets.RestrictedMethodApi)]
     public class PostEmuiaGmlDownloadRequestDto : IReturnVoid
     {
         public int TaskId { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "2303" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_GmlWydawanie_Id })]
     [LorravoRoute("/emuia/gml/przyrostowy/eksport/{TaskId}", "DELETE", Presets.RestrictedMethodApi)]
     public class DeleteEmuiaGmlPrzyrostowyEksportRequestDto : IReturnVoid
     {
@@ -323,21 +324,21 @@ namespace Obtarel.EMUiA.ServiceModel
     }
 
     [LorravoRoute("/emuia/kodpoczt", "POST", Presets.RestrictedMethodApi)]
-    [RequiredObtarelPermission(new[] { "1111" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Dodawanie_Id })]
     public class PostEmuiaKodPocztRequestDto : NewKodPocztRequestDto, IReturn<int>
     {
     }
 
     #endregion KODPOCZT
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/miejscowosci/{Id}", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaSzczegolyMiejscowosciRequestDto : IReturn<SzczegolyMiejscowosciDto>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission(new[] { "1110" })]
+    [RequiredObtarelPermission(new[] { Perms.EMUiA_Wglad_Id })]
     [LorravoRoute("/emuia/miejscowosci/{Id}/geom", "GET", Presets.RestrictedMethodApi)]
     public class GetEmuiaSloMiejscGeomRequestDto : IReturn<string>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

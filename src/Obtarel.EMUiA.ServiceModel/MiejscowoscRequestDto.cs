@@ -6,10 +6,11 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
 using System.Collections.Generic;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/miejscowosci/search", "POST", Presets.NoCache)]
     public class PostEmuiaSearchMiejscowosciLocalDto : IPagedQuery, IFilteredQuery, ISortedQuery, IHasResourceState, IReturn<ResponseContainer<SloMiejscDto>>
     {
@@ -20,14 +21,14 @@ namespace Obtarel.EMUiA.ServiceModel
         public ResourceState ResourceState { get; set; } = ResourceState.Active;
     }
 
-    [RequiredObtarelPermission("1111")]
+    [RequiredObtarelPermission(Perms.EMUiA_Dodawanie_Id)]
     [LorravoRoute("/emuia/miejscowosc", "POST", Presets.NoCache)]
     public class PostEmuiaDodajMiejscowoscRequestDto : NewMiejscowoscRequestDto, IReturn<int>
     {
         public IEnumerable<int> ObrebyIds { get; set; }
     }
 
-    [RequiredObtarelPermission("1112")]
+    [RequiredObtarelPermission(Perms.EMUiA_Edycja_Id)]
     [LorravoRoute("/emuia/miejscowosc/{Id}", "PUT", Presets.NoCache)]
     public class PutEmuiaEdytujMiejscowoscRequestDto : NewMiejscowoscRequestDto, IReturnVoid
     {

@@ -3,23 +3,24 @@ using Obtarel.EMUiA.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
 using System.Collections.Generic;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/adresy/{AdresId}/sprawa", "GET", Presets.NoCache)]
     public class GetEmuiaSprawaDlaAdresuRequestDto : IReturn<SprawaDlaAdresuDto>
     {
         public int AdresId { get; set; }
     }
 
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/adresy/sprawy/typowe", "GET", Presets.NoCache)]
     public class GetEmuiaSprawyTypoweRequestDto : IReturn<IEnumerable<ZamowieniaSprawaTypowaResponseDto>>
     {
     }
 
-    [RequiredObtarelPermission("1111")]
+    [RequiredObtarelPermission(Perms.EMUiA_Dodawanie_Id)]
     [LorravoRoute("/emuia/adresy/sprawa", "POST", Presets.NoCache)]
     public class PostEmuiaSprawaDlaAdresuRequestDto : IReturn<int>
     {
@@ -29,7 +30,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public int AdresId { get; set; }
     }
 
-    [RequiredObtarelPermission("1112")]
+    [RequiredObtarelPermission(Perms.EMUiA_Edycja_Id)]
     [LorravoRoute("/emuia/adres/{AdresId}/sprawa/przypnij", "PUT", Presets.NoCache)]
     public class PutEmuiaSprawaTypowePrzypnijRequestDto : IReturnVoid
     {
@@ -37,7 +38,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public int SprawaId { get; set; }
     }
 
-    [RequiredObtarelPermission("1112")]
+    [RequiredObtarelPermission(Perms.EMUiA_Edycja_Id)]
     [LorravoRoute("/emuia/adres/{AdresId}/sprawa/odepnij", "PUT", Presets.NoCache)]
     public class PutEmuiaSprawaTypoweOdepnijRequestDto : IReturnVoid
     {

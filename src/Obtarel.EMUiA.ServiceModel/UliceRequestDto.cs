@@ -7,6 +7,7 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
 using System.Collections.Generic;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
@@ -26,7 +27,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public FilteringInfoDto Filter { get; set; }
     }
 
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/ulice/search", "POST", Presets.NoCache)]
     public class PostEmuiaSearchUliceDto : IPagedQuery, IFilteredQuery, ISortedQuery, IHasResourceState, IReturn<List<SloUliceDto>>
     {
@@ -37,26 +38,26 @@ namespace Obtarel.EMUiA.ServiceModel
         public ResourceState ResourceState { get; set; } = ResourceState.Active;
     }
 
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/ulice/{Id}", "GET", Presets.NoCache)]
     public class GetEmuiaSzczegolyUlicyRequestDto : IIdentifiable, IReturn<SzczegolyUlicyDto>
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("1111", "1112")]
+    [RequiredObtarelPermission(Perms.EMUiA_Dodawanie_Id, Perms.EMUiA_Edycja_Id)]
     [LorravoRoute("/emuia/ulice/zmiananazwy", "POST", Presets.NoCache)]
     public class PostEmuiaZmienNazweUlicyRequestDto : NewUlicaDto, IReturnVoid
     {
     }
 
-    [RequiredObtarelPermission("1111")]
+    [RequiredObtarelPermission(Perms.EMUiA_Dodawanie_Id)]
     [LorravoRoute("/emuia/ulice", "POST", Presets.NoCache)]
     public class PostEmuiaAddUlicaRequestDto : NewUlicaDto, IReturn<int>
     {
     }
 
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/ulice/dzialki/sasiadujace", "POST", Presets.NoCache)]
     public class PostEmuiaCheckWktIntersectsDzSasiadujaceZDzUlicyRequestDto : IReturn<bool>
     {
@@ -64,7 +65,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public string Wkt { get; set; }
     }
 
-    [RequiredObtarelPermission("1112")]
+    [RequiredObtarelPermission(Perms.EMUiA_Edycja_Id)]
     [LorravoRoute("/emuia/ulice/merge", "POST", Presets.NoCache)]
     public class PostEmuiaUlicaMergeRequestDto : IReturn<bool>
     {
@@ -73,28 +74,28 @@ namespace Obtarel.EMUiA.ServiceModel
         public bool IncludedArchive { get; set; }
     }
 
-    [RequiredObtarelPermission("1112")]
+    [RequiredObtarelPermission(Perms.EMUiA_Edycja_Id)]
     [LorravoRoute("/emuia/ulice/{UlicaId}", "PUT", Presets.NoCache)]
     public class PutEmuiaEditUlicaRequestDto : UlicaRequestDto, IReturn<int>
     {
         public int UlicaId { get; set; }
     }
 
-    [RequiredObtarelPermission("1112")]
+    [RequiredObtarelPermission(Perms.EMUiA_Edycja_Id)]
     [LorravoRoute("/emuia/ulice/{UlicaId}/toarch", "PUT", Presets.NoCache)]
     public class PutEmuiaUlicaSendToArchiveRequestDto : IReturnVoid
     {
         public int UlicaId { get; set; }
     }
 
-    [RequiredObtarelPermission("1112")]
+    [RequiredObtarelPermission(Perms.EMUiA_Edycja_Id)]
     [LorravoRoute("/emuia/ulice/{UlicaId}/fromarch", "PUT", Presets.NoCache)]
     public class PutEmuiaUlicaBringFromArchiveRequestDto : IReturnVoid
     {
         public int UlicaId { get; set; }
     }
 
-    [RequiredObtarelPermission("1117")]
+    [RequiredObtarelPermission(Perms.EMUiA_Usuwanie_Id)]
     [LorravoRoute("/emuia/ulice/{UlicaId}", "DELETE", Presets.NoCache)]
     public class DeleteEmuiaUlicaRequestDto : IReturnVoid
     {

@@ -1,10 +1,11 @@
 using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
-    [RequiredObtarelPermission("1111")]
+    [RequiredObtarelPermission(Perms.EMUiA_Dodawanie_Id)]
     [LorravoRoute("/emuia/adresy/wniosek", "POST", Presets.NoCache)]
     public class PostEmuiaWniosekDlaAdresuRequestDto : IReturnVoid
     {
@@ -12,7 +13,7 @@ namespace Obtarel.EMUiA.ServiceModel
         public int DokId { get; set; }
     }
 
-    [RequiredObtarelPermission("1117")]
+    [RequiredObtarelPermission(Perms.EMUiA_Usuwanie_Id)]
     [LorravoRoute("/emuia/adresy/{AdresId}/wniosek", "DELETE", Presets.NoCache)]
     public class DeleteEmuiaWniosekDlaAdresuRequestDto : IReturnVoid
     {

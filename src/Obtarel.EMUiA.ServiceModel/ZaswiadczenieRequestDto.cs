@@ -1,10 +1,11 @@
 using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/zaswiadczenie/download", "POST", Presets.NoCache)]
     public class PostEmuiaDownloadZaswiadczenieRequestDto : IReturnVoid
     {

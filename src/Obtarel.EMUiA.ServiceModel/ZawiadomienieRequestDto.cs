@@ -3,10 +3,11 @@ using Obtarel.Common.ServiceModel.Response;
 using Obtarel.EMUiA.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.EMUiA.ServiceModel
 {
-    [RequiredObtarelPermission("1110")]
+    [RequiredObtarelPermission(Perms.EMUiA_Wglad_Id)]
     [LorravoRoute("/emuia/zawiadomienie/syskonfig/nrnadawanydla", "GET", Presets.NoCache)]
     public class GetEmuiaSysKonfigForZawiadomienieForNrNadawanyDlaRequestDto : IReturn<ResponseContainer<SysKonfigDto>>
     {
