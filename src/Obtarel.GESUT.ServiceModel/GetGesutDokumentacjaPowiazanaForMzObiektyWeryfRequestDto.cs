@@ -4,11 +4,12 @@ using Obtarel.Common.ServiceModel.Response;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.GESUT.ServiceModel
 {
   [LorravoRoute("/gesut/mzObiektyWeryf/{Id}/dokumentacja", "GET", Presets.Default | Presets.Authenticated)]
-  [RequiredObtarelPermission("2930")]
+  [RequiredObtarelPermission(Perms.GESUT_Wglad_Id)]
   public class GetGesutDokumentacjaPowiazanaForMzObiektyWeryfRequestDto : IIdentifiable, IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>
   {
     public int Id { get; set; }

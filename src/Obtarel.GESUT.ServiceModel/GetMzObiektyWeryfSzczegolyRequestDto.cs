@@ -2,11 +2,12 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Obtarel.GESUT.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.GESUT.ServiceModel
 {
   [LorravoRoute("/branzysta/mzObiektyWeryf/{WeryfId}", "GET", Presets.Default | Presets.Authenticated)]
-  [RequiredObtarelPermission("2930")]
+  [RequiredObtarelPermission(Perms.GESUT_Wglad_Id)]
   public class GetMzObiektyWeryfSzczegolyRequestDto : IReturn<MzObiektyWeryfSzczegolyResponseDto>
   {
     public int WeryfId { get; set; }

@@ -2,11 +2,12 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Obtarel.Common.ServiceModel.Dto.EOD;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.GESUT.ServiceModel
 {
   [LorravoRoute("/gesut/mzObiektyWeryf/dokument", "POST", Presets.Default | Presets.Authenticated)]
-  [RequiredObtarelPermission("2930")]
+  [RequiredObtarelPermission(Perms.GESUT_Wglad_Id)]
   public class PostGesutMzObiektyWeryfDokumentRequestDto : NewDokumentPowiazanyRequestDto, IReturnVoid
   {
   }

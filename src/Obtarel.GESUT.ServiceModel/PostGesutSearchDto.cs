@@ -5,11 +5,12 @@ using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.GESUT.ServiceModel
 {
   [LorravoRoute("/gesut/mzObiekty/search", "POST", Presets.Default | Presets.Authenticated)]
-  [RequiredObtarelPermission("2930")]
+  [RequiredObtarelPermission(Perms.GESUT_Wglad_Id)]
   public class PostGesutSearchDto : ISearchQuery, IPagedQuery, IFilteredQuery, ISortedQuery, IReturn<ResponseContainer<MzObiektyResponseDto>>
   {
     public int? Skip { get; set; }

@@ -2,12 +2,13 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Obtarel.GESUT.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.GESUT.ServiceModel
 {
   [LorravoRoute("/mz/mzObiekty/dodaj", "POST", Presets.Default | Presets.Authenticated)]
-  [RequiredObtarelPermission("2149")]
-  [RequiredObtarelPermission("2901")]
+  [RequiredObtarelPermission(Perms.MZ_OperacjeNaBlokadachInterMap_Id)]
+  [RequiredObtarelPermission(Perms.Internet_ZakresPowiatu_Id)]
   public class PostMzAddMzObiektRequestDto : NewMzObiektyRequestDto, IReturn<long>
   {
   }

@@ -4,11 +4,12 @@ using Obtarel.GESUT.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.GESUT.ServiceModel
 {
   [LorravoRoute("/branzysta/mzObiektyWeryf/search", "POST", Presets.Default | Presets.Authenticated)]
-  [RequiredObtarelPermission("2930")]
+  [RequiredObtarelPermission(Perms.GESUT_Wglad_Id)]
   public class PostMzObiektyWeryfSearchForUserRequestDto : IPagedQuery, IFilteredQuery, ISortedQuery, IReturn<ResponseContainer<MzObiektyWeryfSzczegolyResponseDto>>
   {
     public int? Skip { get; set; }

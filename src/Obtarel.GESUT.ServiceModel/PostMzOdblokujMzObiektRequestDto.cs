@@ -1,12 +1,13 @@
 using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.GESUT.ServiceModel
 {
   [LorravoRoute("/mz/mzObiekty/{Id}/blokada/{BlokadaId}/odblokuj", "POST", Presets.Default | Presets.Authenticated)]
-  [RequiredObtarelPermission("2149")]
-  [RequiredObtarelPermission("2901")]
+  [RequiredObtarelPermission(Perms.MZ_OperacjeNaBlokadachInterMap_Id)]
+  [RequiredObtarelPermission(Perms.Internet_ZakresPowiatu_Id)]
   public class PostMzOdblokujMzObiektRequestDto : IReturnVoid
   {
     public long Id { get; set; }
