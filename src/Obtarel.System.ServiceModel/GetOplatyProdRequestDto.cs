@@ -4,6 +4,7 @@ using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
 using Obtarel.System.ServiceModel.Dtos;
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.System.ServiceModel
 {
@@ -11,7 +12,7 @@ namespace Obtarel.System.ServiceModel
     /// Pobranie opłat do integracji    
     /// </summary>     
     [LorravoRouteAttribute("/system/oplaty/dointegracji", "GET", Presets.ALLSERVICES)]
-    [RequiredObtarelPermission("2800")]
+    [RequiredObtarelPermission(Perms.System_EksportOplataDaneDoSystFinKsieg_Id)]
     public class GetOplatyDokumentyDoIntegracjiRequestDto : IReturn<List<EksportujDaneOplataResponseDto>>
     {
     }

@@ -3,13 +3,14 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.System.ServiceModel
 {
     /// <summary>
     /// Wysyłka wiadomości        
     /// </summary>
-    [RequiredObtarelPermission("196")]
+    [RequiredObtarelPermission(Perms.System_WysylanieWiadomosci_Id)]
     [LorravoRouteAttribute("/system/chat/wiadomosci/new", "POST", Presets.ALLSERVICES)]
     public class PostNewSysChatWiadomosciRequestDto : IReturnVoid
     {

@@ -3,6 +3,7 @@ using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
 using Obtarel.System.ServiceModel.Dtos;
 using Obtarel.Common.ServiceModel.Attributes; using Lorravo.Common.ServiceModel.Results;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.System.ServiceModel
 {
@@ -11,7 +12,7 @@ namespace Obtarel.System.ServiceModel
     /// jako post bo nie zmieści się wszystkie id w ścieżce?
     /// </summary>     
     [LorravoRouteAttribute("/system/oplata/dane", "POST", Presets.ALLSERVICES)]
-    [RequiredObtarelPermission("2800")]
+    [RequiredObtarelPermission(Perms.System_EksportOplataDaneDoSystFinKsieg_Id)]
     public class PostOplataDaneDokumentyRequestDto : IReturn<string>
     {
         public int[] FaktIds { get; set; }

@@ -3,6 +3,7 @@ using Lorravo.Common.ServiceModel;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
 using Lorravo.Common.ServiceModel.Results;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.System.ServiceModel
 {
@@ -10,7 +11,7 @@ namespace Obtarel.System.ServiceModel
     /// Odznaczenie (usunięcie) przypisu faktury    
     /// </summary>     
     [LorravoRoute("/system/oplata/odznaczprzypis", "POST", Presets.ALLSERVICES)]
-    [RequiredObtarelPermission("2809")]
+    [RequiredObtarelPermission(Perms.System_EdycjaDatyZaplaty_Id)]
     public class PostOplataOdznaczPrzypisRequestDto : IReturn<string>
     {
         public int Id { get; set; }

@@ -2,6 +2,7 @@ using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.System.ServiceModel
 {
@@ -9,7 +10,7 @@ namespace Obtarel.System.ServiceModel
     /// Odznaczenie faktury (zapłacona)    
     /// </summary>     
     [LorravoRoute("/system/oplata/odznaczzaplacona", "POST", Presets.ALLSERVICES)]
-    [RequiredObtarelPermission("2809")]
+    [RequiredObtarelPermission(Perms.System_EdycjaDatyZaplaty_Id)]
     public class PostOplataOdznaczZaplaconaRequestDto : IReturn<string>
     {
         public int Id { get; set; }

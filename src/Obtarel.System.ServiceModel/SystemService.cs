@@ -8,18 +8,19 @@ using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.QueryFilter;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.System.ServiceModel
 {
     [LorravoRoute("/system/permissions/all", "GET", Presets.WebAuthenticated)]
-    [RequiredObtarelPermission(new[] { "1001", "1004" })]
+    [RequiredObtarelPermission(new[] { Perms.Administracja_Wglad_Id, Perms.Administracja_Uzytkownicy_Id })]
     public class GetAllSystemPermissionsRequestDto : IReturn<IObtarelModuleDto[]>
     {
 
     }
 
     [LorravoRoute("/system/users/{UserId}/permissions", "GET", Presets.WebAuthenticated)]
-    [RequiredObtarelPermission(new[] { "1001", "1004" })]
+    [RequiredObtarelPermission(new[] { Perms.Administracja_Wglad_Id, Perms.Administracja_Uzytkownicy_Id })]
     public class GetUserPermissionsRequestDto : IReturn<int[]>
     {
         public int UserId { get; set; }
@@ -32,7 +33,7 @@ namespace Obtarel.System.ServiceModel
     }
 
     [LorravoRoute("/system/users/permissions/{UserId}", "PUT", Presets.WebAuthenticated)]
-    [RequiredObtarelPermission(new[] { "1001", "1004" })]
+    [RequiredObtarelPermission(new[] { Perms.Administracja_Wglad_Id, Perms.Administracja_Uzytkownicy_Id })]
     public class PutUserPermissionsRequestDto : IReturnVoid
     {
         public int UserId { get; set; }
@@ -222,7 +223,7 @@ namespace Obtarel.System.ServiceModel
     }
 
     [LorravoRoute("/system/uzytkownik", "POST", Presets.WebAuthenticated)]
-    [RequiredObtarelPermission(new[] { "1001", "1004" })]
+    [RequiredObtarelPermission(new[] { Perms.Administracja_Wglad_Id, Perms.Administracja_Uzytkownicy_Id })]
     public class PostSystemUzytkownikRequestDto : IReturn<UzytkownikResponseDto>
     {
         public string Login { get; set; }
@@ -261,7 +262,7 @@ namespace Obtarel.System.ServiceModel
     }
 
     [LorravoRoute("/system/uzytkownik/aktywacja/mail", "POST", Presets.WebAuthenticated)]
-    [RequiredObtarelPermission(new[] { "1001", "1004" })]
+    [RequiredObtarelPermission(new[] { Perms.Administracja_Wglad_Id, Perms.Administracja_Uzytkownicy_Id })]
     public class PostSystemChangeUserActivationMailRequestDto : IReturnVoid
     {
         public int UserId { get; set; }

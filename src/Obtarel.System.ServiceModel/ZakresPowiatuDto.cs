@@ -1,11 +1,12 @@
 using Obtarel.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.System.ServiceModel
 {
     [LorravoRoute("/system/powiat/zakres/geom/{Bufor}/{Wersja}", "GET", Presets.InternalAuthenticated)]
-    [RequiredObtarelPermission(new[] { "2901" })]
+    [RequiredObtarelPermission(new[] { Perms.Internet_ZakresPowiatu_Id })]
     public class GetZakresPowiatuGeomRequestDto : IReturn<double[]>
     {
         public int Bufor { get; set; }
@@ -14,7 +15,7 @@ namespace Obtarel.System.ServiceModel
     }
 
     [LorravoRoute("/system/powiat/zakres/geom/intermod/{Bufor}/{Wersja}", "GET", Presets.InternalAuthenticated)]
-    [RequiredObtarelPermission(new[] { "2902" })]
+    [RequiredObtarelPermission(new[] { Perms.Internet_DostepDoEUslugZdalnejAktualizacji_Id })]
     public class GetZakresPowiatuGeomInterModRequestDto : IReturn<double[]>
     {
         public int Bufor { get; set; }
