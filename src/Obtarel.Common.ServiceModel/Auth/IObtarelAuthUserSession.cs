@@ -80,7 +80,7 @@ namespace Obtarel.Common.ServiceModel.Auth
         /// <summary>
         /// Obtarel RolesIds are not unique, so HasRole is defined only within current SessionType 
         /// </summary>
-        bool HasRole(string permission);
-        bool HasRole(int permission);
+        bool HasRole(string role);
+        bool HasRole(int role);
     }
 }
