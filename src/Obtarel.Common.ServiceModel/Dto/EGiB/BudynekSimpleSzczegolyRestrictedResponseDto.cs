@@ -1,10 +1,11 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.Common.ServiceModel.Dto.EGiB
 {
 	public class BudynekSimpleSzczegolyRestrictedResponseDto : BudynekSimpleSzczegolyResponseDto
 	{
-		[RequiredObtarelPermissionResponseFilter("106", "160")]
+		[RequiredObtarelPermissionResponseFilter(Perms.Internet_PowierzchniaObtarelDzialki_Id, Perms.Geodeta_Wglad_Id)]
 		public string PowierzchniaZabudowyM2 { get; set; }
 	}
 }

@@ -1,10 +1,11 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.Common.ServiceModel.Dto.EGiB
 {
 	public class DzialkaRestrictedPersonalDataResponseDto : DzialkaResponseDto
 	{
-		[RequiredObtarelPermissionResponseFilter("104", "1040")]
+		[RequiredObtarelPermissionResponseFilter(Perms.Internet_KW_Id, Perms.EGiB_DaneOsobowe_Wglad_Id)]
 		public string NrKw { get; set; }
 	}
 }

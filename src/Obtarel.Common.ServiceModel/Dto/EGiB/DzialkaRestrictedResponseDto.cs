@@ -1,10 +1,11 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.Common.ServiceModel.Dto.EGiB
 {
 	public class DzialkaRestrictedResponseDto : DzialkaRestrictedPersonalDataResponseDto
 	{
-		[RequiredObtarelPermissionResponseFilter("106")]
+		[RequiredObtarelPermissionResponseFilter(Perms.Internet_PowierzchniaObtarelDzialki_Id)]
 		public string PowierzchniaObtarelText { get; set; }
 	}
 }

@@ -1,13 +1,14 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.Common.ServiceModel.Dto.EGiB
 {
 	public class DzialkaSimpleSzczegolyRestrictedResponseDto : DzialkaSimpleSzczegolyResponseDto
 	{
-		[RequiredObtarelPermissionResponseFilter("104", "1040")]
+		[RequiredObtarelPermissionResponseFilter(Perms.Internet_KW_Id, Perms.EGiB_DaneOsobowe_Wglad_Id)]
 		public string NrKw { get; set; }
 
-		[RequiredObtarelPermissionResponseFilter("106")]
+		[RequiredObtarelPermissionResponseFilter(Perms.Internet_PowierzchniaObtarelDzialki_Id)]
 		public string PowierzchniaObtarelText { get; set; }
 	}
 }

@@ -1,16 +1,17 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 
 namespace Obtarel.Common.ServiceModel.Dto.EGiB
 {
     public class LokalRestrictedPersonalDataResponseDto : LokalResponseDto
     {
-        [RequiredObtarelPermissionResponseFilter("104", "1040")]
+        [RequiredObtarelPermissionResponseFilter(Perms.Internet_KW_Id, Perms.EGiB_DaneOsobowe_Wglad_Id)]
         public string NrKw { get; set; }
     }
 
     public class SimpleLokalRestrictedPersonalDataResponseDto : SimpleLokalResponseDto
     {
-        [RequiredObtarelPermissionResponseFilter("104", "1040")]
+        [RequiredObtarelPermissionResponseFilter(Perms.Internet_KW_Id, Perms.EGiB_DaneOsobowe_Wglad_Id)]
         public string NrKw { get; set; }
     }
 }
