@@ -4,6 +4,7 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.Attributes;
 
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Common.ServiceModel.Response;
 using Obtarel.Common.ServiceModel.Dtos;
 using Obtarel.Common.ServiceModel.Dto.EOD;
@@ -16,28 +17,28 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region OPERAT (customized) GETS
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("2074")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_WgladDoDokumentacjiPowiazanej_Id)]
     [LorravoRoute("/archiwista/operat/doksklad/{Id}/dokumentacja", "GET")]
     public class GetArchiwistaDokumentacjaPowiazanaForOperatDokSkladRequestDto : IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/innymaterial/{Id}/dokumentacja", "GET")]
     public class GetGeodetaDokumentacjaPowiazanaForInnyMaterialRequestDto : IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/{Id}/doksklad/all", "GET")]
     public class GetGeodetaDokumentacjaPowiazanaForDokumentySkladoweRequestDto : IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/uzgodnienie/{Id}/dokumentacja", "GET")]
     public class GetGeodetaDokumentacjaPowiazanaForUzgodnieniaProjektoweRequestDto : IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
@@ -45,7 +46,7 @@ namespace Obtarel.Geodeta.ServiceModel
     }
 
 
-    [RequiredObtarelPermission("2199")]
+    [RequiredObtarelPermission(Perms.RCiWN_WgladDoDokumentacjiPowiazanejTransakcji_Id)]
     [LorravoRoute("/transakcje/{Id}/operatyszacunkowe/dokumentacja", "GET")]
     public class GetGeodetaDokumentacjaPowiazanaForOperatySzacunkoweTransakcjiRequestDto : IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
@@ -58,7 +59,7 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region DOKUMENTY POWIAZANE
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/dokument/{Id}/zakres", "GET")]
     public class GetGeodetaDokumentPowiazanyGeometryRequestDto : IReturn<string>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
@@ -66,7 +67,7 @@ namespace Obtarel.Geodeta.ServiceModel
     }
 
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("2074")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_WgladDoDokumentacjiPowiazanej_Id)]
     [LorravoRoute("/archiwista/dokument/{Id}/zakres", "GET")]
     public class GetArchiwistaDokumentPowiazanyGeometryRequestDto : IReturn<string>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {
@@ -77,7 +78,7 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region DOKUMENTY SKLADOWE
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1030")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_Wglad_Id)]
     [LorravoRoute("/archiwista/operat/doksklad/{Id}/zakres", "GET")]
     public class GetArchiwistaDokumentSkladowyGeometryRequestDto : IReturn<string>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

@@ -4,6 +4,7 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.Attributes;
 
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Common.ServiceModel.Dtos;
 using Obtarel.Common.ServiceModel.Dto.EOD;
 
@@ -13,7 +14,7 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region CRUD DOKUMENTY SKLADOWE
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1032")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_Dodawanie_Id)]
     [LorravoRoute("/archiwista/operat/doksklad", "POST")]
     public class PostArchiwistaDokumentSkladowyRequestDto : NewDokSkladRequestDto, IReturnVoid
     {
@@ -23,13 +24,13 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region CRUD DOKUMENTY POWIAZANE
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/dokument/dodaj", "POST")]
     public class PostGeodetaDokumentRequestDto : NewDokumentPowiazanyRequestDto, IReturn
     {
         public string Owner { get; set; }
     }
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("2072")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_DodawanieDokumentacjiPowiazanej_Id)]
     [LorravoRoute("/archiwista/dokument/dodaj", "POST")]
     public class PostArchiwistaDokumentRequestDto : NewDokumentPowiazanyRequestDto, IReturn
     {
@@ -40,7 +41,7 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region CRUD OPERAT
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/{Id}/stworzrejestr", "POST")]
     public class PostGeodetaCreateRejestrDokSKladRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturn
     {
@@ -51,7 +52,7 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region CRUD POWIAZANIE ZAKRESY
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/dokument/{Id}/dodajzakres", "POST")]
     public class PostGeodetaZakresDokumentuPowiazanegoRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturn
     {

@@ -6,6 +6,7 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.Attributes;
 
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Common.ServiceModel.Dtos;
 using Obtarel.Common.ServiceModel.Dto.EOD;
 
@@ -15,7 +16,7 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region CRUD ARCHIWISTA DOKUMENTY SKLADOWE
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1033")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_Edycja_Id)]
     [LorravoRoute("/archiwista/operat/doksklad/{Id}/zakres", "PUT")]
     public class PutArchiwistaZakresDokumentuSkladowegoAndDokumentacjiPowiazanejRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturn
     {
@@ -24,7 +25,7 @@ namespace Obtarel.Geodeta.ServiceModel
         public IEnumerable<string> Zakresy { get; set; }
     }
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1032")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_Dodawanie_Id)]
     [LorravoRoute("/archiwista/operat/{Id}/dokskladzbloba", "POST")]
     public class PostArchiwistaDokSkladCreateFromBlobRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturnVoid
     {
@@ -35,12 +36,12 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region CRUD ARCHIWISTA DOKUMENTY POWIAZANE
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("2072")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_DodawanieDokumentacjiPowiazanej_Id)]
     [LorravoRoute("/archiwista/dokument/edytuj", "PUT")]
     public class PutArchiwistaDokumentRequestDto : EditDokumentPowiazanyRequestDto, IReturnVoid
     { }
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1033")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_Edycja_Id)]
     [LorravoRoute("/archiwista/operat/doksklad/{Id}", "PUT")]
     public class PutArchiwistaDokumentSkladowyRequestDto : NewDokSkladRequestDto, IReturnVoid
     {

@@ -4,6 +4,7 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.Attributes;
 
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Common.ServiceModel.Response;
 using Obtarel.Common.ServiceModel.Dtos;
 
@@ -13,14 +14,14 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region CRUD PUT Zakres
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/doksklad/{Id}/usunzakres", "PUT")]
     public class PutGeodetaUsunZakresDokumentRequestDto : IIdentifiable, IReturn
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/doksklad/{Id}/zakreszmapyzwkt", "PUT")]
     public class PutGeodetaZakresDokumentWktRequestDto : IIdentifiable, IReturn
     {
@@ -28,7 +29,7 @@ namespace Obtarel.Geodeta.ServiceModel
         public string Geom { get; set; }
     }
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/doksklad/{Id}/zakreszmapyzpliku", "PUT")]
     public class PutGeodetaZakresDokumentPlikRequestDto : IIdentifiable, IReturn
     {
@@ -40,14 +41,14 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region ARCHIWISTA DEL Zakres
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1033")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_Edycja_Id)]
     [LorravoRoute("/archiwista/operat/doksklad/{Id}/zakres/delete", "PUT")]
     public class PutArchiwistaDeleteZakresDokumentuSkladowegoAndDokumentacjiPowiazanejRequestDto : IIdentifiable, IReturn
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1036")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_Usuwanie_Id)]
     [LorravoRoute("/archiwista/operat/doksklad/{Id}", "DELETE")]
     public class DeleteArchiwistaDokumentSkladowyAndDokumentyPowiazaneRequestDto : IIdentifiable, IReturnVoid
     {

@@ -4,6 +4,7 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.Attributes;
 
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Common.ServiceModel.Response;
 using Obtarel.Common.ServiceModel.Dtos;
 
@@ -12,7 +13,7 @@ using Obtarel.Geodeta.ServiceModel.Dtos;
 namespace Obtarel.Geodeta.ServiceModel
 {
     #region Operat
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("1036")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_Usuwanie_Id)]
     [LorravoRoute("/archiwista/operat/{Id}/doksklad", "DELETE")]
     public class DeleteArchiwistaAllDokumentySkladoweForOperatRequestDto : IReturnVoid
     {

@@ -4,6 +4,7 @@ using Lorravo.Common.ServiceModel.Dto;
 using Lorravo.Common.ServiceModel.Attributes;
 
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Common.ServiceModel.Response;
 using Obtarel.Common.ServiceModel.Dtos;
 
@@ -13,7 +14,7 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region Remove
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/{Id}/dokumentpowiazany/{Wlasciciel}", "DELETE")]
     public class DeleteGeodetaWszystkieDokumentyPowiazaneRequestDto : IIdentifiable, IReturn
     {
@@ -22,7 +23,7 @@ namespace Obtarel.Geodeta.ServiceModel
     }
 
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/dokument/{Id}/usun", "DELETE")]
     public class DeleteGeodetaDokumentPowiazanyRequestDto : IIdentifiable, IReturn
     {
@@ -31,7 +32,7 @@ namespace Obtarel.Geodeta.ServiceModel
         public string Owner { get; set; }
     }
 
-    [RequiredObtarelPermission("122"), RequiredObtarelPermission("2073")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA), RequiredObtarelPermission(Perms.PZGiK_UsuwanieDokumentacjiPowiazanej_Id)]
     [LorravoRoute("/archiwista/dokument/{Id}/usun", "DELETE")]
     public class DeleteArchiwistaDokumentPowiazanyRequestDto : IIdentifiable, IReturn
     {

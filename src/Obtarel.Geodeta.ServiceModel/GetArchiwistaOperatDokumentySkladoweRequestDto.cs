@@ -1,4 +1,5 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Geodeta.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
@@ -7,7 +8,7 @@ using ServiceStack;
 namespace Obtarel.Geodeta.ServiceModel
 {
     [RequiredObtarelPermission(Permissions.ARCHIWISTA)]
-    [RequiredObtarelPermission("1030")]
+    [RequiredObtarelPermission(Perms.PZGiK_Wglad_Id)]
     [LorravoRoute("/archiwista/operat/{Id}/doksklad", HttpMethods.Get)] 
     public class GetArchiwistaOperatDokumentySkladoweRequestDto
         : IReturn<DokumentySkladoweForOperatResponseDto>, IIdentifiable

@@ -1,4 +1,5 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Geodeta.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using ServiceStack;
@@ -7,8 +8,8 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("122")]
-    [RequiredObtarelPermission("1030")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA)]
+    [RequiredObtarelPermission(Perms.PZGiK_Wglad_Id)]
     [LorravoRoute("/archiwista/prace/{Stanowisko}")]
     public class GetArchiwistaOsobyZeStanowiskaRequestDto: IReturn<IEnumerable<RecentFromPositionResponseDto>>
     {

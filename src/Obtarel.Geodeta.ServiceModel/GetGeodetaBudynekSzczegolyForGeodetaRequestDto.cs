@@ -8,7 +8,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dzialki/budynki/{Uuid}/szczegoly")]
     public class GetGeodetaBudynekSzczegolyForGeodetaRequestDto : IReturn<BudynekZInformacjamiGeomResponseDto>, Lorravo.Common.ServiceModel.Dto.IIdentifiableUuid
     {

@@ -10,7 +10,7 @@ namespace Obtarel.Geodeta.ServiceModel
     /// Pobiera dane pracy oczekujacej do edycji
     /// </summary>
     [LorravoRoute("/geodeta/prace/oczekujace/{Id}/danedoedycji", "GET", Presets.CSV_CRUD)]
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     public class GetGeodetaDataForPracaOczekujacaEditRequestDto : IReturn<ZgloszeniePierwotneResponseDto>, IIdentifiable
     {
         public int Id { get; set; }

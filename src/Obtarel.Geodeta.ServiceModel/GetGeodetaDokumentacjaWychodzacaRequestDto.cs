@@ -7,7 +7,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dokwych/{DocType1}")]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dokwych/{DocType1}/{DocType2}")]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dokwych")]

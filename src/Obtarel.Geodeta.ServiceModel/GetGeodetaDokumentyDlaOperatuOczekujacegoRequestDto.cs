@@ -7,7 +7,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-[RequiredObtarelPermission("160")]
+[RequiredObtarelPermission(Permissions.GEODETA)]
 [LorravoRoute("/geodeta/prace/przyjete/operat/oczekujace/{Id}/dokumentacja", "GET")]
 public class GetGeodetaDokumentyDlaOperatuOczekujacegoRequestDto : 
     IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>, 

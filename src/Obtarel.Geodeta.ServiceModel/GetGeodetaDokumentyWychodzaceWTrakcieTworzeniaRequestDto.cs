@@ -6,7 +6,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dokwtrakcie")]
     public class GetGeodetaDokumentyWychodzaceWTrakcieTworzeniaRequestDto : IReturn<ResponseContainer<DokumentWychodzacyWTrakcieTworzeniaResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

@@ -6,7 +6,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/aneksraport", "POST")]
     public class GetGeodetaDownloadAneksRaportRequestDto: Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturn<FileStreamResult>
     {

@@ -7,7 +7,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dzialki/{Uuid}/klasouzytki")]
     public class GetGeodetaDzialkaKlasouzytkiForGeodetaRequestDto : IReturn<KlasouzytkiZPowierzchniaResponseDto>, Lorravo.Common.ServiceModel.Dto.IIdentifiableUuid
     {

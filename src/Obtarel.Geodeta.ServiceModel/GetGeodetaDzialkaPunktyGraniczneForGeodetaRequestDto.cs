@@ -9,7 +9,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dzialki/{DzialkaId}/punktygraniczne")]
     public class GetGeodetaDzialkaPunktyGraniczneForGeodetaRequestDto : IReturn<ResponseContainer<PunktyGraniczneDzialkiResponseDto>>
     {

@@ -5,7 +5,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dzialki/przecinajace")]
     public class GetGeodetaDzialkiPrzecinajaceRequestDto : IReturn<SimpleDzialkaRestrictedResponseDto>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

@@ -8,7 +8,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/materialy/{Id}/dzialki")]
     public class GetGeodetaDzialkiZamowioneDlaPracyRequestDto : IReturn<ResponseContainer<DzialkaZamowionaForPracaResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

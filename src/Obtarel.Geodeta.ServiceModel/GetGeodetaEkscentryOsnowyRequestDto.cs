@@ -7,7 +7,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/punktosnowy/{Id}/ekscentry", "GET")]
     public class GetGeodetaEkscentryOsnowyRequestDto : 
         IReturn<ResponseContainer<SimpleKartotekaPunktowOsnowyResponseDto>>, 

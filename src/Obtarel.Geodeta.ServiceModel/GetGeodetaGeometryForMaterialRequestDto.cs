@@ -5,7 +5,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/materialyzasobu/{Id}/zakres", "GET")]
     public class GetGeodetaGeometryForMaterialRequestDto :
         IReturn<string>,

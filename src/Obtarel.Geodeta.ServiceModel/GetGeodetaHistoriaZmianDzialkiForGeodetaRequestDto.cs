@@ -8,7 +8,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dzialki/{DzialkaId}/historiazmian")]
     public class GetGeodetaHistoriaZmianDzialkiForGeodetaRequestDto : IReturn<ResponseContainer<HistoriaZmianDzialkiResponseDto>>
     {

@@ -7,7 +7,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/materialyzasobu", "GET")]
     public class GetGeodetaMaterialyForPracaRequestDto :
         IReturn<ResponseContainer<MaterialZasobuPracyResponseDto>>,

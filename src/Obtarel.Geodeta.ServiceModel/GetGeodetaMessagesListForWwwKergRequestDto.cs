@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/oczekujace/{Id}/wiadomosci", "GET")]
     public class GetGeodetaMessagesListForWwwKergRequestDto :
         IReturn<IList<KergKomunikatorResponseDto>>,

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/cachedautocomplete", "POST")]
     public class GetGeodetaOperatAutocompleteRequestDto :
         IAutocompleteRequestDto,

@@ -7,7 +7,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/operat/oczekujace/dlapracy", "GET")]
     public class GetGeodetaOperatyDlaPracyRequestDto : 
         IReturn<ResponseContainer<OperatDlaPracyResponseDto>>, 

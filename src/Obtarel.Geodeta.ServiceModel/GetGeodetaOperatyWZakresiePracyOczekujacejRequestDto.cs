@@ -8,7 +8,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/oczekujace/operatywzakresie")]
     public class GetGeodetaOperatyWZakresiePracyOczekujacejRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturn<ResponseContainer<SimpleRejestrOperatuPrzecieciaResponseDto>>
     {

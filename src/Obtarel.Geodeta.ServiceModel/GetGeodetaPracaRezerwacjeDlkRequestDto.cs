@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/rezerwacjedlk")]
     public class GetGeodetaPracaRezerwacjeDlkRequestDto : IReturn<IEnumerable<RezerwacjeDlkResponseDto>>
     {

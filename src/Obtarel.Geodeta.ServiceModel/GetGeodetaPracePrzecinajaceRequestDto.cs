@@ -7,7 +7,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/przecinajace")]
     public class GetGeodetaPracePrzecinajaceRequestDto : IReturn<PracaPrzyjetaResponseDto>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

@@ -7,7 +7,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/punktosnowy/{Id}/punktykierunkowe", "GET")]
     public class GetGeodetaPunktyKierunkoweOsnowyRequestDto : 
         IReturn<ResponseContainer<PunktKierunkowyOsnowyResponseDto>>, 

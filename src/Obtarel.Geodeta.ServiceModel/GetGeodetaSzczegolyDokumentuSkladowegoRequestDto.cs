@@ -1,4 +1,5 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Geodeta.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
@@ -6,7 +7,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/doksklad/{Id}", "GET")]
     public class GetGeodetaSzczegolyDokumentuSkladowegoRequestDto :
         IReturn<DokumentSkladowyResponseDto>,
@@ -15,8 +16,8 @@ namespace Obtarel.Geodeta.ServiceModel
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("122")]
-    [RequiredObtarelPermission("1030")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA)]
+    [RequiredObtarelPermission(Perms.PZGiK_Wglad_Id)]
     [LorravoRoute("/archiwista/operat/doksklad/{Id}", "GET")]
     public class GetArchiwistaSzczegolyDokumentuSkladowegoRequestDto :
         IReturn<DokumentSkladowyResponseDto>,

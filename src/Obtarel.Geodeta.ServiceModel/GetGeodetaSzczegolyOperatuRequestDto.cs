@@ -1,4 +1,5 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Geodeta.ServiceModel.Dtos;
 using Lorravo.Common.ServiceModel.Attributes;
 using Lorravo.Common.ServiceModel.Dto;
@@ -7,7 +8,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/{Id}", "GET")]
     public class GetGeodetaSzczegolyOperatuRequestDto :
         IReturn<SzczegolyOperatuResponseDto>,
@@ -16,8 +17,8 @@ namespace Obtarel.Geodeta.ServiceModel
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("122")]
-    [RequiredObtarelPermission("1030")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA)]
+    [RequiredObtarelPermission(Perms.PZGiK_Wglad_Id)]
     [LorravoRoute("/archiwista/operat/{Id}", "GET")]
     public class GetArchiwistaSzczegolyOperatuRequestDto :
         IReturn<SzczegolyOperatuResponseDto>,
@@ -26,7 +27,7 @@ namespace Obtarel.Geodeta.ServiceModel
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/operat/przecinajace", "GET")]
     public class GetGeodetaOperatyPrzecinajaceRequestDto :
                IReturn<IEnumerable<SimpleRejestrOperatuPrzecieciaResponseDto>>,

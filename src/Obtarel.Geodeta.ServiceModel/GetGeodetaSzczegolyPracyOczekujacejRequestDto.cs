@@ -6,7 +6,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/oczekujace/{Id}")]
     public class GetGeodetaSzczegolyPracyOczekujacejRequestDto : IReturn<PracaOczekujacaDalUprawnionyResponseDto>,Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

@@ -6,7 +6,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/nowewiadomosci/{Origin}", "GET")]
     public class GetGeodetaUnreadMessagesForPetentRequestDto : 
         IReturn<ResponseContainer<UnreadMessageResponseDto>>

@@ -7,7 +7,7 @@ using ServiceStack.Model;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/oczekujace/{Id}/sprawdzczyprawna")]
     public class GetGeodetaWhetherPracaOczekujacaIsLegalRequestDto : IReturn<bool>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

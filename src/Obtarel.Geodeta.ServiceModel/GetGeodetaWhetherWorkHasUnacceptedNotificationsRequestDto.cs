@@ -5,7 +5,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/zawiadomienia/sprawdz")]
     public class GetGeodetaWhetherWorkHasUnacceptedNotificationsRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturn<bool>
     {

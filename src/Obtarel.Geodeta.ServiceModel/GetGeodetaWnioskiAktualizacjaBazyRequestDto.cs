@@ -10,7 +10,7 @@ namespace Obtarel.Geodeta.ServiceModel
     /// Pobiera wnioski o zdalna aktualizacje bazy danych dla pracy
     /// </summary>
     [LorravoRoute("/geodeta/prace/{Id}/wnioski/aktualizacjabazy", "GET", Presets.CSV_CRUD)]
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     public class GetGeodetaWnioskiAktualizacjaBazyRequestDto : IReturn<ResponseContainer<WniosekZdalnaAktualizacjaBazResponseDto>>
     {
         public int Id { get; set; }

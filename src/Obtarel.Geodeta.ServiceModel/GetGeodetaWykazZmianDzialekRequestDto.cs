@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/zgloszone/{Id}/wykazzmiandzialek")]
     public class GetGeodetaWykazZmianDzialekRequestDto: IReturn<IEnumerable<WykazZmianDzialekResponseDto>>
     {

@@ -7,7 +7,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/punktosnowy/{Id}/wysokosc", "GET")]
     public class GetGeodetaWysokoscOsnowyRequestDto
         : IReturn<ResponseContainer<WspolrzednePunktuOsnowyResponseDto>>,

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/listakcd")]
     public class GetGeodetaZamowieniaKcdRequestDto : Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturn<IEnumerable<ZamowienieKcdResponseDto>>
     {

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/zgloszeniauzupelniajace")]
     public class GetGeodetaZgloszeniaUzupelniajaceForKergIdRequestDto: IReturn<List<ZgloszenieUzupelniajaceForKergResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

@@ -4,7 +4,7 @@ using Lorravo.Common.ServiceModel.Attributes;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/oczekujace/dokument/dodaj", "POST")]
     public class PostGeodetaDokumentOperatuPracyRequestDto : 
         NewDokumentPowiazanyRequestDto

@@ -5,7 +5,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/materialy/pierwotne/dodaj", "POST")]
     public class PostGeodetaMaterialDlaZgloszeniaPierwotnegoRequestDto :
         NewMaterialyRequestDto

@@ -7,7 +7,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/oczekujace/{Id}/dodajwiadomosc", "POST")]
     public class PostGeodetaMessageForWwwKergRequestDto :
         NewMessageRequestDto

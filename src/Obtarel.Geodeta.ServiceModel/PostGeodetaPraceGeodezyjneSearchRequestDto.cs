@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/search", "POST")]
     [LorravoRoute("/geodeta/prace/przyjete/{UserWorks}/search", "POST")]
     public class PostGeodetaPraceGeodezyjneSearchRequestDto: PracaSearchManagerSearchParamsRequestDto, IReturn<List<SimplePracaPrzyjetaResponseDto>>

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/zakonczone/search", "POST")]
     [LorravoRoute("/geodeta/prace/przyjete/zakonczone/{UserWorks}/search", "POST")]
     public class PostGeodetaPraceGeodezyjneZakonczoneSearchRequestDto: PracaSearchManagerSearchParamsRequestDto, IReturn<List<SimplePracaPrzyjetaResponseDto>>

@@ -10,7 +10,7 @@ namespace Obtarel.Geodeta.ServiceModel
     /// Koszyk do podpisania kwalifikaowanym podpisem
     /// </summary>
     [LorravoRoute("/geodeta/wniosek/aktualizacjabazy/addToSign", "POST", Presets.CSV_CRUD)]
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     public class PostGeodetaWniosekZdalnaAktualizacjaBazAddToSignRequestDto : WniosekZdalnaAktualizacjaBazRequestDto, IReturn<PzDocumentAddToSignResponseDto>
     {
     }

@@ -9,7 +9,7 @@ namespace Obtarel.Geodeta.ServiceModel
     /// Dodanie zgloszenia
     /// </summary>
     [LorravoRoute("/geodeta/wniosek/aktualizacjabazy/dodaj", "POST", Presets.CSV_CRUD)]
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     public class PostGeodetaWniosekZdalnaAktualizacjaBazDodajRequestDto : WniosekZdalnaAktualizacjaBazRequestDto, IReturnVoid
     {
     }

@@ -9,7 +9,7 @@ namespace Obtarel.Geodeta.ServiceModel
     /// Pobieranie dokumentu przez geodete
     /// </summary>
     [LorravoRoute("/geodeta/wniosek/aktualizacjabazy/podglad", "POST", Presets.CSV_CRUD)]
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     public class PostGeodetaWniosekZdalnaAktualizacjaBazPodgladRequestDto : WniosekZdalnaAktualizacjaBazRequestDto, IReturn<HttpResult>
     {
     }

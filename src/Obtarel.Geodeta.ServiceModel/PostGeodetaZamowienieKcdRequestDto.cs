@@ -5,7 +5,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/zamowkcd", "POST")]
     public class PostGeodetaZamowienieKcdRequestDto : ZamowieniePlikuKcdRequestDto, Lorravo.Common.ServiceModel.Dto.IIdentifiable, IReturn
     {

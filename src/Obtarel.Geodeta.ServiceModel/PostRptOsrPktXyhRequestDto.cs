@@ -5,7 +5,7 @@ using ServiceStack;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/raport/osr/pktxyh","POST")]
     public class PostRptOsrPktXyhRequestDto : RptOsrPktXyhRequestDto, IReturn
     {

@@ -14,7 +14,7 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region RelatedDzialki To Operats
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dzialki", "GET")]
     public class GetGeodetaDzialkiForPracaRequestDto : IReturn<ResponseContainer<DzialkaForPracaResponseDto>>, Lorravo.Common.ServiceModel.Dto.IIdentifiable
     {

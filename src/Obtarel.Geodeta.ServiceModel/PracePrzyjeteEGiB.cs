@@ -11,7 +11,7 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region WszystkieDzialki W Zakresie PRACA Przyjeta
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/dzialki/wzakresie", "GET")]
     public class GetGeodetaDzialkiWZakresiePracyPrzyjetejRequestDto : IReturn<ResponseContainer<SimpleDzialkaRestrictedResponseDto>>
     {
@@ -21,7 +21,7 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region WszystkieDzialki W Zakresie PRACA Oczekujaca
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/oczekujace/{Id}/dzialki/wzakresie", "GET")]
     public class GetGeodetaDzialkiWZakresiePracyOczekujacejRequestDto : IReturn<ResponseContainer<SimpleDzialkaRestrictedResponseDto>>
     {

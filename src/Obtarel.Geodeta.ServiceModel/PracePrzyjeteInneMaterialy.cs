@@ -16,7 +16,7 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region WszystkieInneMaterialy W Zakresie Pracy Przyjetej
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/innematerialy/wzakresie", "GET")]
     public class GetGeodetaInneMaterialyWZakresiePracyRequestDto : IReturn<ResponseContainer<InnyMaterialResponseDto>>, IIdentifiable
     {
@@ -27,14 +27,14 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region Uzgodnienia
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/uzgodnienia/wzakresie", "GET")]
     public class GetGeodetaUzgodnieniaWZakresiePracyRequestDto : IReturn<IEnumerable<UzgodnieniaProjektoweResponseDto>>, IIdentifiable
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/uzgodnienia/{Id}/zakres", "GET")]
     public class GetGeodetaZakresUzgodnieniaRequestDto : IReturn<string>, IIdentifiable
     {
@@ -45,7 +45,7 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region Material
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/innymaterial/{Id}/zakres", "GET")]
     public class GetGeodetaZakresMaterialuRequestDto : IReturn<string>, IIdentifiable
     {

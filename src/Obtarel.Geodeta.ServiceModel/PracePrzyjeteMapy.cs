@@ -16,7 +16,7 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region WszystkieMapy W Zakresie Pracy Przyjetej
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/{Id}/mapy/wzakresie", "GET")]
     public class GetGeodetaMapyWZakresiePracyRequestDto : IReturn<ResponseContainer<SimpleOsrMapaResponseDto>>, IIdentifiable
     {
@@ -26,7 +26,7 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region Eks
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/{Id}/eks", "GET")]
     public class GetGeodetaOsrEksRequestDto : IIdentifiable, IReturn<IEnumerable<EwidencjaKontrolnaSprawyResponseDto>>
     {
@@ -37,7 +37,7 @@ namespace Obtarel.Geodeta.ServiceModel
 
     #region Zakres Mapy
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/mapa/{Id}/zakres", "GET")]
     public class GetGeodetaZakresMapyRequestDto : IReturn<string>, IIdentifiable
     {

@@ -12,14 +12,14 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region Szczegoly Punktu Osnowy
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/punktosnowy/{Id}", "GET")]
     public class GetGeodetaSzczegolyPunktuOsnowyRequestDto : IReturn<SzczegolyPunktuOsnowyResponseDto>, IIdentifiable
     {
         public int Id { get; set; }
     }
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/punktosnowy/{Id}/wspolrzedne", "GET")]
     public class GetGeodetaWspolrzedneOsnowyRequestDto : IReturn<ResponseContainer<WspolrzednePunktuOsnowyResponseDto>>, IIdentifiable
     {

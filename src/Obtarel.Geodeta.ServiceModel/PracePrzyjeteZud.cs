@@ -11,7 +11,7 @@ namespace Obtarel.Geodeta.ServiceModel
 {
     #region Dokumenty Przychodzace ZUD
 
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/zudp/sprawy/{ZudId}/dokprzych", "GET")]
     public class GetGeodetaZudDokPrzychRequestDto : IReturn<ResponseContainer<DokumentacjaPowiazanaResponseDto>>
     {

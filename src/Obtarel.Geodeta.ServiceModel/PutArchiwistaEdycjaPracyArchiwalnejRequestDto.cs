@@ -1,4 +1,5 @@
 using Obtarel.Common.ServiceModel.Attributes;
+using Obtarel.Common.ServiceModel.Permissions;
 using Obtarel.Geodeta.ServiceModel.Dtos;
 using ServiceStack;
 using Lorravo.Common.ServiceModel.Attributes;
@@ -6,8 +7,8 @@ using Lorravo.Common.ServiceModel.Attributes;
 namespace Obtarel.Geodeta.ServiceModel
 {
     [LorravoRoute("/archiwista/prace/edytuj", "PUT", Presets.CSV_CRUD)]
-    [RequiredObtarelPermission("122")]
-    [RequiredObtarelPermission("1033")]
+    [RequiredObtarelPermission(Permissions.ARCHIWISTA)]
+    [RequiredObtarelPermission(Perms.PZGiK_Edycja_Id)]
     public class PutArchiwistaEdycjaPracyArchiwalnejRequestDto : PracaArchiwalnaRequestDto, IReturn<object>
     {
     }

@@ -6,7 +6,7 @@ using Lorravo.Common.ServiceModel.Attributes;
 namespace Obtarel.Geodeta.ServiceModel
 {
     [LorravoRoute("/geodeta/prace/oczekujace/edytuj", "PUT", Presets.CSV_CRUD)]
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     public class PutGeodetaEdycjaPracyRequestDto : NewPracaGeodezyjnaRequestDto, IReturn<object>
     {
         public int KergWwwId { get; set; }

@@ -5,7 +5,7 @@ using Lorravo.Common.ServiceModel.Attributes;
 
 namespace Obtarel.Geodeta.ServiceModel
 {
-    [RequiredObtarelPermission("160")]
+    [RequiredObtarelPermission(Permissions.GEODETA)]
     [LorravoRoute("/geodeta/prace/przyjete/operat/przyjete/aktualizuj", "PUT")]
     public class PutGeodetaOperatPrzyjetyDlaPracyRequestDto : 
         NewOperatDlaPracyRequestDto
