@@ -105,6 +105,8 @@ namespace TeKcd
         /// <returns>Plik JSON w formie textowej</returns>
         public static string FormatJson([MarshalAs(UnmanagedType.LPStr)] string jsonIn)
         {
+            _lastError = null;
+
             try
             {
                 var jsonOut = JsonUtils.JsonUtils.Format(jsonIn);

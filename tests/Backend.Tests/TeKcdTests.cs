@@ -46,6 +46,8 @@ namespace Backend.Tests
             Assert.Equal("{\n  \"a\": [\n    1\n  ]\n}", TeKcdNts.FormatJson("{\"a\":[1]}").Replace("\r\n", "\n"));
             Assert.Equal("", TeKcdNts.FormatJson("{bad"));
             Assert.StartsWith("ERR:", TeKcdNts.TeKcdNtsLastError());
+            TeKcdNts.FormatJson("[]");
+            Assert.Null(TeKcdNts.TeKcdNtsLastError());
         }
 
         [Fact]
