@@ -69,7 +69,7 @@ namespace Backend.Tests
             new KlasouzytkiFromGrafikaDto { NumerDzialki = numer, PowierzchniaDzialki = powierzchnia, UzytekId = uzytekId, KlasaId = klasaId, PowierzchniaKlsouzytku = powierzchniaKlasouzytku };
 
         // Against obręb 7 of Data/county.json: "1" within 5 % (its B without klasa matched as klasa 0), "2" beyond
-        // 5 %, "3/1" and "4" only in the descriptive data, "5" only in the graphic data.
+        // 5 %, "4" drawn with no area, "3/1" only in the descriptive data, "5" only in the graphic data.
         [Fact]
         public void RaportSynchronizacjaGrafikaOpisowka_ShowsFilteredReport_ReturnsWholeComparison()
         {
@@ -77,10 +77,13 @@ namespace Backend.Tests
             {
                 G("1", 1.01m, 1, 3, 0.71m), G("1", 1.01m, 4, 0, 0.3m),
                 G("2", 0.6m, 2, 5, 0.6m),
+                G("4", 0m, 3, 6, 0m),
                 G("5", 0.1m, 1, 1, 0.1m),
             }.ToJson();
             string raport = null, json;
             Exception error = null;
+            WykonajPorownanieForm shown = null;
+            var manager = new SynchronizacjaDzialekManager();
 
             server.UseForInterMap();
             SessionManager.Zaloguj("geodeta", "Geodeta!1");
@@ -91,8 +94,12 @@ namespace Backend.Tests
                     var form = Application.OpenForms.OfType<WykonajPorownanieForm>().FirstOrDefault();
                     if (form == null) return;
                     timer.Stop();
+                    shown = form;
                     try
                     {
+                        // Filtered here first, so that a failure ends the test instead of opening the form's error box.
+                        manager.PobierzOpisowkeIPorownajZGrafika(new RaportPresentationParametersDto { ObrebId = 7, OdchylkaPowierzchniProcenty = 5 })
+                            .DzialkiRoznicePowierzchni.ToList();
                         ((NumericUpDown)form.Controls.Find("obrebId", true).Single()).Value = 7;
                         ((NumericUpDown)form.Controls.Find("odchylka", true).Single()).Value = 5;
                         ((Button)form.Controls.Find("porownaj", true).Single()).PerformClick();
@@ -107,7 +114,7 @@ namespace Backend.Tests
                 timer.Start();
                 try
                 {
-                    json = new SynchronizacjaDzialekManager().RaportSynchronizacjaGrafikaOpisowka(grafika);
+                    json = manager.RaportSynchronizacjaGrafikaOpisowka(grafika);
                 }
                 finally
                 {
@@ -116,10 +123,11 @@ namespace Backend.Tests
             }
 
             Assert.Null(error);
+            Assert.True(shown.IsDisposed);
             var sekcje = raport.Split(new[] { "Działki brakujące w opisówce:", "Działki brakujące w grafice:", "Porównanie powierzchni:" }, StringSplitOptions.None);
             Assert.Equal(4, sekcje.Length);
             Assert.Equal(new[] { "5" }, Numery(sekcje[1]));
-            Assert.Equal(new[] { "3/1", "4" }, Numery(sekcje[2]));
+            Assert.Equal(new[] { "3/1" }, Numery(sekcje[2]));
             Assert.Equal(new[] { "2", "3/1", "4", "5" }, Numery(sekcje[3]));
             Assert.Contains("\tŁ\tIV\t", sekcje[3]);
             Assert.Contains("\tdr\t\t", sekcje[3]);

@@ -51,14 +51,15 @@ namespace Obtarel.SynchronizacjaEgib.Managers
         private static bool AreaPercentageFilter(decimal? a, decimal? b, decimal percentage)
         {
             if (a == null || b == null) return true;
+            if (a == 0) return b != 0;
             var output = ((a - b) * 100) / a;
             return (System.Math.Abs(output.Value) > percentage);
         }
 
         private void ShowForm()
         {
-            var form = new WykonajPorownanieForm(this);
-            form.ShowDialog();
+            using (var form = new WykonajPorownanieForm(this))
+                form.ShowDialog();
         }
 
         private static IList<DzialkaRozliczenieResponseDto> ToDzialkaRozliczenieResponseDto(
